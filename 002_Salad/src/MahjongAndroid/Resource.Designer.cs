@@ -1,0 +1,9 @@
+namespace MahjongAndroid
+{
+    public class Resource : _Microsoft.Android.Resource.Designer.ResourceConstant
+    {
+        public Resource()
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Salad
+{
+	/// <summary>
+	/// How often a periodic event repeats.
+	/// </summary>
+	public enum PeriodicMode
+	{
+		Weekly,
+		Monthly
+	}
+}
