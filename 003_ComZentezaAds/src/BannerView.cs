@@ -93,7 +93,7 @@ namespace Com.Zenteza.Ads {
 		}
 
 		/// <java-name>getAdvertisement</java-name>
-		[global::System.Diagnostics.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "Conflict with Java name.")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "Conflict with Java name.")]
 		public unsafe global::Com.Zenteza.Ads.Internal.Model.AdPayload? Advertisement {
 			[Register ("getAdvertisement", "()Lcom/zenteza/ads/internal/model/AdPayload;", "")]
 			get {
@@ -108,7 +108,7 @@ namespace Com.Zenteza.Ads {
 		}
 
 		/// <java-name>getPlacement</java-name>
-		[global::System.Diagnostics.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "Conflict with Java name.")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "Conflict with Java name.")]
 		public unsafe global::Com.Zenteza.Ads.Internal.Model.Placement? Placement {
 			[Register ("getPlacement", "()Lcom/zenteza/ads/internal/model/Placement;", "")]
 			get {

@@ -43,7 +43,7 @@ namespace Com.Zenteza.Ads {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.zenteza.ads']/class[@name='InvalidAdStateError']/constructor[@name='InvalidAdStateError' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public InvalidAdStateError () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe InvalidAdStateError () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// When a handle is already attached, no new Java object is created.
 			if (Handle != IntPtr.Zero)

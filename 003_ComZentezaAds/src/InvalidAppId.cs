@@ -43,7 +43,7 @@ namespace Com.Zenteza.Ads {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.zenteza.ads']/class[@name='InvalidAppId']/constructor[@name='InvalidAppId' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public InvalidAppId () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe InvalidAppId () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Returns early if a Java object is already attached, so only one is made.
 			if (Handle != IntPtr.Zero)

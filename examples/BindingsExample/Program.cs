@@ -10,6 +10,7 @@ namespace BindingsExample
 		static void Main ()
 		{
 			AppLovinExample.Run ();
+			ZentezaExample.Run ();
 		}
 	}
 }

@@ -2,6 +2,7 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Mahjong.Utils;
 using Salad;
+using Salad.Common;
 
 namespace Mahjong
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Java.Net;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
@@ -11,7 +10,6 @@ using Mahjong.GameModel;
 using Salad.Billing;
 using Android.Content.Res;
 using DisplayOrientation = Microsoft.Xna.Framework.DisplayOrientation;
-using Salad.Twitter;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Xml.Serialization;
@@ -34,6 +32,10 @@ namespace Mahjong
         public const string AnalyticsPurchaseCategory = "PurchaseScreenAction";
 
         public static bool IsPreinstall;
+        /// <summary>
+        /// 1 for the preinstall build, which sells its own remove-ads product; 0 otherwise.
+        /// </summary>
+        public static int AppFlavor { get { return IsPreinstall ? 1 : 0; } }
         public static bool PreinstallFileChecked;
 
         /// <summary>
@@ -206,7 +208,7 @@ namespace Mahjong
             {
                 // Makes sure the font is loaded before GetBMFont reads it.
                 AssetHelper.Demand(fontAsset);
-                AssetHelper.GetBMFont(fontAsset).CultureYOffsetAndYScale = GetFontCultureOffsetYScaleYForFontFile(fontAsset);
+                AssetHelper.GetBMFont(fontAsset).CultureYOffsetAndYScale = GetFontCultureOffsetYScaleYForFontFile("Content/fonts/" + System.IO.Path.GetFileName(fontAsset) + ".fnt");
             }
         }
 
@@ -683,8 +685,8 @@ namespace Mahjong
             public const string BadgeBigWinter = "updated/badges/big/winter";
             
             /// <summary>
-            /// Font asset names. GetFontCultureOffsetYScaleYForFontFile is called with these
-            /// strings.
+            /// Font asset names. GetFontCultureOffsetYScaleYForFontFile is called with their file
+            /// names.
             /// </summary>
             public const string FontFranklinGothiDemiCondRegular49 = "fonts/en-US/franklin_gothic_demi_cond_regular49";
             public const string FontFranklinGothiDemiCondRegular49_Red = "fonts/en-US/franklin_gothic_demi_cond_regular_red-export";

@@ -11,9 +11,7 @@ using Salad;
 using Salad.Billing;
 using Salad.Advertising.AdMobMediation;
 using Salad.Advertising;
-using Salad.Utils;
 using Mahjong.Common.IAP;
-using Lorvivio.NpaDialog;
 using Mahjong.Common;
 using Xamarin.Android.InstallReferrer.Api;
 
@@ -33,7 +31,7 @@ namespace Mahjong
         private bool visible;
         private MediaPlayer player;
         private string musicFile;
-        private bool isPreinstalled;
+        private bool isPreinstalled { get { return MahjongGame.IsPreinstall; } set { MahjongGame.IsPreinstall = value; } }
 
         private InstallReferrerClient _referrerClient;
         private const string PrefsName = "InstallReferrerPrefs";
@@ -272,8 +270,8 @@ namespace Mahjong
 
             AndroidBillingSubsystem androidBillingSubsystem = new AndroidBillingSubsystem(this);
             androidBillingSubsystem.Inititialize(null);
-            androidBillingSubsystem.RegisterProduct(new RemoveAdsProduct(this, removeAdsProductId), removeAdsProductId);
-            androidBillingSubsystem.RegisterProduct(new RemoveAdsProduct(this, removeAdsProductIdAlririoPreinstall), removeAdsProductIdAlririoPreinstall);
+            androidBillingSubsystem.RegisterProduct(new RemoveAdsProduct(this, removeAdsProductId, Product.Type.Durable), removeAdsProductId);
+            androidBillingSubsystem.RegisterProduct(new RemoveAdsProduct(this, removeAdsProductIdAlririoPreinstall, Product.Type.Durable), removeAdsProductIdAlririoPreinstall);
 
             androidBillingSubsystem.RegisterProduct(MahjongStoreProductDefinitions.CoinsPouch, "mahjong_pouchofcoins_acerandroid");
             androidBillingSubsystem.RegisterProduct(MahjongStoreProductDefinitions.CoinsBucket, "mahjong_bucketofcoins_acerandroid");

@@ -10,9 +10,9 @@ using Mahjong.GameModel;
 using Mahjong.Screens;
 using Mahjong.Utils;
 using Salad;
+using Salad.Common;
 using Salad.Advertising;
 using Salad.Billing;
-using Salad.Karma;
 
 namespace Mahjong
 {
@@ -1498,7 +1498,7 @@ namespace Mahjong
             DrawLevelPackName();
             DrawSelectionDots();
 
-            _buttonGiftVideo.State = Salad.Advertising.AdMobMediation.AdMobMediation.Instance.IsAdAvailable((int)_showAdsDialog.GetVideoZoneFromMode())
+            _buttonGiftVideo.State = AppSettingsManager.AppSettings.CanWatchVideoDueToTimer(_showAdsDialog.GetVideoZoneFromMode()) && Salad.Advertising.AdMobMediation.AdMobMediation.Instance.IsAdAvailable((int)_showAdsDialog.GetVideoZoneFromMode())
                 ? GameButtonState.ClickableNormal
                 : GameButtonState.NonClickableInvisible;
 

@@ -5,8 +5,7 @@ using Android.App;
 using Android.Content;
 using Android.OS;
 using Salad;
-using Salad.Utils;
-using Salad.SaladGame;
+using static Salad.SaladGame;
 
 namespace Mahjong
 {
@@ -41,7 +40,7 @@ namespace Mahjong
         {
             string alririoPackageName = "com.garvarix.lorvivio_alririo_preinstall_checker.acerpreinstallchecker";
 
-            bool isInstalled = PlatformHelper.CheckIfAppIsInstalledAndroid(alririoPackageName);
+            bool isInstalled = SaladGame.PlatformHelper.CheckIfAppIsInstalledAndroid(alririoPackageName);
 
             if (isInstalled)
             {

@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
 using Salad;
-using Salad.Extensions;
+using Salad.Common;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Mahjong.Utils;
-using Salad.SaladGame;
+using static Salad.SaladGame;
 
 namespace Mahjong
 {

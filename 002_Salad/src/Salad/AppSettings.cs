@@ -4,10 +4,10 @@ using Mahjong.Common;
 using System;
 using System.Collections.Generic;
 using Mahjong.Utils;
-using Mahjong.GameModel.Tutorial;
+using static Mahjong.GameModel.Tutorial;
 using System.Collections;
 using System.Runtime.Serialization;
-using static AppConstants.Video;
+using static Salad.AppConstants.Video;
 using System.Linq;
 using System.Collections.Concurrent;
 

@@ -14,7 +14,6 @@ using Android.Gms.Games;
 using Android.Gms.Auth.Api;
 using Android.Gms.Auth.Api.SignIn;
 
-using Android.Gms.Common.Api;
 using Android.Gms.Games.Snapshot;
 using Java.Interop;
 using Java.Lang;

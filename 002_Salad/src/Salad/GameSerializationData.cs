@@ -24,7 +24,7 @@ namespace Salad
 
         /// <summary>
         /// Lets type names in settings JSON resolve only to this assembly, MonoGame types,
-        /// primitives, enums, a few value types, and arrays or collection generics of these.
+        /// primitives, enums, object, a few value types, and arrays or collection generics of these.
         /// </summary>
         private sealed class SettingsTypeBinder : DefaultSerializationBinder
         {
@@ -59,6 +59,7 @@ namespace Salad
                     || type.IsPrimitive
                     || type.IsEnum
                     || type == typeof(string)
+                    || type == typeof(object)
                     || type == typeof(decimal)
                     || type == typeof(DateTime)
                     || type == typeof(DateTimeOffset)

@@ -88,7 +88,7 @@ namespace Salad
         /// A null button array becomes an empty one, and then no group mapping is built, so
         /// ButtonGroupMapping keeps whatever value it had before.
         /// </summary>
-        public void InitializeDrawMode(DrawMode drawMode, GameButton[] buttons)
+        public void InitializeDrawMode(DrawMode drawMode, params GameButton[] buttons)
         {
             if (buttons == null)
             {
@@ -124,6 +124,9 @@ namespace Salad
             // duplicate entry.
             if (!AllDrawModes.Contains(drawMode))
                 AllDrawModes.Add(drawMode);
+
+            // The first draw mode serves until the game fits one to the window.
+            DrawMode = DrawMode ?? drawMode;
         }
 
         public virtual void OnEnter() { }

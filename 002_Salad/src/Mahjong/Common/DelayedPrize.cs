@@ -1,5 +1,4 @@
 using System;
-using Android.Preferences;
 using Microsoft.Xna.Framework;
 using Salad;
 using Mahjong.Screens;

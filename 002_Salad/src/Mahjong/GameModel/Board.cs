@@ -1,4 +1,5 @@
 using Mahjong.Utils;
+using Salad.Common;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 using Android.Media;
-using Mahjong.GameModel.Levels.Novice;
 using Salad;
-using Mahjong.GameModel.Backgrounds;
 using Android.App;
 using Mahjong.Utils;
 
@@ -141,7 +139,7 @@ namespace Mahjong.GameModel
 
         private void OnNewBadgeThresholdUnlockedCallback(Salad.AppConstants.BadgeThresholds.BadgeThreshold badgeThresh)
         {
-            (game["gameModel"] as Mahjong.GameModelUI).OnNewBadgeThresholdUnlocked(badgeThresh);
+            (game["gameModel"] as Mahjong.GameModel.GameModelUI).OnNewBadgeThresholdUnlocked(badgeThresh);
         }
 
         public virtual void EndGame()

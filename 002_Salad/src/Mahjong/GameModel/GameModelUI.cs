@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using Salad.Advertising.AdMobMediation;
-using Salad.AppConstants;
-using Salad.Utils;
+using static Salad.AppConstants;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
@@ -13,6 +12,7 @@ using Mahjong.Common;
 using Mahjong.Common.IAP;
 using Mahjong.Screens;
 using Salad;
+using Salad.Common;
 using Mahjong.Utils;
 using Color = Microsoft.Xna.Framework.Color;
 
@@ -1492,15 +1492,15 @@ namespace Mahjong.GameModel
 			second.Center = centerForSecond - yOffset;
 			first.Radius = Math.Abs(Vector2.Distance(centerForFirst, first.Position));
 			second.Radius = Math.Abs(Vector2.Distance(centerForSecond, second.Position));
-			first.StartAngle = Extensions.AngleFromDirection(Vector2.Normalize(first.Position - centerForFirst));
-			second.StartAngle = Extensions.AngleFromDirection(Vector2.Normalize(second.Position - centerForSecond));
-			first.StopAngle = Extensions.AngleFromDirection(Vector2.Normalize(centerForFirst - middlePoint));
-			second.StopAngle = Extensions.AngleFromDirection(Vector2.Normalize(centerForSecond - middlePoint));
+			first.StartAngle = SaladExtensions.AngleFromDirection(Vector2.Normalize(first.Position - centerForFirst));
+			second.StartAngle = SaladExtensions.AngleFromDirection(Vector2.Normalize(second.Position - centerForSecond));
+			first.StopAngle = SaladExtensions.AngleFromDirection(Vector2.Normalize(centerForFirst - middlePoint));
+			second.StopAngle = SaladExtensions.AngleFromDirection(Vector2.Normalize(centerForSecond - middlePoint));
 			first.StopAngle = first.StartAngle + MathHelper.ToRadians(180);
 			second.StopAngle = second.StartAngle + MathHelper.ToRadians(180);
 
-			Vector2 middle1 = first.Center + Extensions.GetPositionAtCircle(MathHelper.ToDegrees(first.StopAngle), first.Radius);
-			Vector2 middle2 = second.Center + Extensions.GetPositionAtCircle(MathHelper.ToDegrees(second.StopAngle), second.Radius);
+			Vector2 middle1 = first.Center + SaladExtensions.GetPositionAtCircle(MathHelper.ToDegrees(first.StopAngle), first.Radius);
+			Vector2 middle2 = second.Center + SaladExtensions.GetPositionAtCircle(MathHelper.ToDegrees(second.StopAngle), second.Radius);
 
 			Vector2 historyPostition1 = (historyComponent.Position + new Vector2(-TILE_WIDTH / 2 * historyComponent.Scale, 0));
 			Vector2 historyPostition2 = (historyComponent.Position + new Vector2(TILE_WIDTH / 2 * historyComponent.Scale, 0));
@@ -2613,7 +2613,8 @@ namespace Mahjong.GameModel
 			// a direct float unbox would throw.
 			double value = (double)dict["BaseBoardScale"];
 			BaseBoardScale = Convert.ToSingle(value);
-			BaseBoardTranslation = (Vector2)dict["BaseBoardTranslation"];
+			// The storage writes a Vector2 through its type converter, as the string "X, Y".
+			BaseBoardTranslation = (Vector2)System.ComponentModel.TypeDescriptor.GetConverter(typeof(Vector2)).ConvertFromInvariantString((string)dict["BaseBoardTranslation"]);
 			BoardState = (BoardState)Convert.ToInt32(dict["BoardState"]);
 		   if (dict.ContainsKey("requestForGameOverReshuffle"))
 		   {

@@ -6,6 +6,7 @@ using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input.Touch;
 using Newtonsoft.Json;
 using Salad;
+using Salad.Common;
 using Mahjong.Utils;
 using System.Linq;
 using Mahjong.GameModel;

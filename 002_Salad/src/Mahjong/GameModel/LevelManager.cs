@@ -7,7 +7,6 @@ using Microsoft.Xna.Framework.Graphics;
 using Newtonsoft.Json;
 using Salad;
 using Mahjong.Utils;
-using Salad.SaveObjects;
 
 namespace Mahjong.GameModel
 {
@@ -391,7 +390,7 @@ namespace Mahjong.GameModel
             // The theme comes from the level that was started, not from a value passed in.
             int theme = (int)AppSettingsManager.AppSettings.CurrentLevelStartingState.CurrentLevelTheme;
 
-            if (tile.Type == TileType.Bamboo)
+            if (tile.Type == TileType.Bamboos)
             {
                 return AssetHelper.GetTexture($@"gamemodel/themes/{theme}/bambo");
             }

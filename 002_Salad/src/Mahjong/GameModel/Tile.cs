@@ -1,4 +1,3 @@
-using Mahjong.View;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
@@ -28,6 +27,40 @@ namespace Mahjong.GameModel {
 
         [DataMember]
         public FlowerTileType? FlowerType { get; set; }
+
+        public bool IsNumber() {
+            return Type == TileType.Bamboos || Type == TileType.Coins || Type == TileType.Characters;
+        }
+
+        public bool IsWind() {
+            return Type == TileType.Wind;
+        }
+
+        public bool IsDragon() {
+            return Type == TileType.Dragons;
+        }
+
+        public bool IsFlowers() {
+            return Type == TileType.Flowers;
+        }
+
+        public bool IsSeasons() {
+            return Type == TileType.Seasons;
+        }
+
+        /// <summary>
+        /// Winds and dragons; a match of these scores half as much again.
+        /// </summary>
+        public bool IsHonor() {
+            return IsWind() || IsDragon();
+        }
+
+        /// <summary>
+        /// Seasons and flowers match any tile of their kind; a match of these scores double.
+        /// </summary>
+        public bool IsWild() {
+            return IsSeasons() || IsFlowers();
+        }
 
         public override string ToString() {
             // An unset nullable prints as an empty string, which leaves only the type name and a

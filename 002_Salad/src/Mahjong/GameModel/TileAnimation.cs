@@ -1,5 +1,6 @@
 using System;
 using Mahjong.Utils;
+using Salad.Common;
 using Microsoft.Xna.Framework;
 
 namespace Mahjong.GameModel

@@ -1,6 +1,7 @@
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Salad;
+using Salad.Common;
 using System;
 using Mahjong.Utils;
 
@@ -95,10 +96,10 @@ namespace Mahjong.Screens
                 new GameButton(closeButtonPos, "updated/close_cross", scale: closeButtonScale),
 
                 //ok button
-                new GameButton(yesButtonPos, "updated/buttonGreen", YesText, "fonts/en-US/franklin_gothic_demi_cond_regular49", textColor: Color.White, clickSoundPath: "sounds/button", scale: yesNoScale, highlightBorder: 1, cropFrame: new Rectangle(6, 4, 210, 60)),
+                new GameButton(yesButtonPos, "updated/buttonGreen", YesText, "fonts/en-US/franklin_gothic_demi_cond_regular49", captionColor: Color.White, sound: "sounds/button", scale: yesNoScale, groupID: 1, textRectangle: new Rectangle(6, 4, 210, 60)),
 
                 //no button
-                new GameButton(noButtonPos, "updated/buttonRedNormalSize", NoText, "fonts/en-US/franklin_gothic_demi_cond_regular49", textColor: Color.White, clickSoundPath: "sounds/button", scale: yesNoScale, highlightBorder: 1, cropFrame: new Rectangle(6, 4, 210, 60))
+                new GameButton(noButtonPos, "updated/buttonRedNormalSize", NoText, "fonts/en-US/franklin_gothic_demi_cond_regular49", captionColor: Color.White, sound: "sounds/button", scale: yesNoScale, groupID: 1, textRectangle: new Rectangle(6, 4, 210, 60))
             );
         }
 

@@ -4,7 +4,6 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Salad;
 using Color = Microsoft.Xna.Framework.Color;
-using SaladDialog = Salad.Dialog;
 using Mahjong;
 
 namespace Mahjong.Screens

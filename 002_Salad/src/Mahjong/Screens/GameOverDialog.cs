@@ -1,6 +1,7 @@
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Salad;
+using Salad.Common;
 using System;
 using Mahjong.GameModel;
 using Mahjong.Utils;

@@ -6,10 +6,9 @@ using Microsoft.Xna.Framework.Input;
 using Mahjong.GameModel;
 using System.Globalization;
 using Salad;
-using Mahjong.Scenes;
+using Salad.Common;
 using Object = System.Object;
 using Mahjong.Utils;
-using Mahjong.GameControlLayer;
 using Microsoft.Xna.Framework.Audio;
 
 namespace Mahjong.Screens
@@ -80,7 +79,7 @@ namespace Mahjong.Screens
             // Buttons are passed in ButtonIndexes order (close, main menu, replay, get shuffles),
             // so their position in this list is the index ButtonSelected and GetButtonState
             // receive.
-            SaladGameComponent.InitializeDrawMode(mainDraw, new GameButton(new Vector2(1285, 123), "updated/close_cross", null, null, null, false, "sounds/button", 0.9f), new GameButton(new Vector2(1070, 690), "updated/buttonBlue2", game.GetResourceString("pause_dialog_main_menu"), "fonts/en-US/franklin_gothic_demi_cond_regular49", Color.White, false, "sounds/button", 1.4f, 1, new Rectangle(-20, 0, 252, 70)), new GameButton(new Vector2(530, 690), "updated/buttonOrange", game.GetResourceString("pause_dialog_replay"), "fonts/en-US/franklin_gothic_demi_cond_regular49", Color.White, false, "sounds/button", 1.4f, 1, new Rectangle(-20, 0, 252, 70)), new GameButton(new Vector2(800, 800), "updated/buttonGreen2", game.GetResourceString("game_win_dialog_get_more_free"), "fonts/en-US/franklin_gothic_demi_cond_regular49", Color.White, false, "sounds/button", 1.5f, 2, new Rectangle(17, -5, 226, 55)));
+            InitializeDrawMode(mainDraw, new GameButton(new Vector2(1285, 123), "updated/close_cross", null, null, null, false, "sounds/button", 0.9f), new GameButton(new Vector2(1070, 690), "updated/buttonBlue2", game.GetResourceString("pause_dialog_main_menu"), "fonts/en-US/franklin_gothic_demi_cond_regular49", Color.White, false, "sounds/button", 1.4f, 1, new Rectangle(-20, 0, 252, 70)), new GameButton(new Vector2(530, 690), "updated/buttonOrange", game.GetResourceString("pause_dialog_replay"), "fonts/en-US/franklin_gothic_demi_cond_regular49", Color.White, false, "sounds/button", 1.4f, 1, new Rectangle(-20, 0, 252, 70)), new GameButton(new Vector2(800, 800), "updated/buttonGreen2", game.GetResourceString("game_win_dialog_get_more_free"), "fonts/en-US/franklin_gothic_demi_cond_regular49", Color.White, false, "sounds/button", 1.5f, 2, new Rectangle(17, -5, 226, 55)));
             // Child dialogs are registered before CurrencyControls is built because the controls
             // take purchaseDialog and need it to exist.
             RegisterChild(purchaseDialog = new PurchaseScreen(game)); //register within game component what he should draw

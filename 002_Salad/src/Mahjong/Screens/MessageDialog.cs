@@ -1,5 +1,6 @@
 using Microsoft.Xna.Framework;
 using Salad;
+using Salad.Common;
 
 using Rectangle = Microsoft.Xna.Framework.Rectangle;
 using Color = Microsoft.Xna.Framework.Color;

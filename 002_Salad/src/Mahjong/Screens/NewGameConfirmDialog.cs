@@ -3,7 +3,6 @@ using System.Linq;
 using Mahjong.Common.Screens;
 using Mahjong.GameModel;
 using Mahjong.Screens;
-using Mahjong.Scenes;
 using Mahjong.Utils;
 using Salad;
 

@@ -3,10 +3,10 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
 using Salad;
+using Salad.Common;
 using Mahjong.GameModel;
 using Mahjong.Common.Screens;
 using Mahjong.Utils;
-using Salad.Localization;
 
 namespace Mahjong.Screens
 {
@@ -61,7 +61,7 @@ namespace Mahjong.Screens
             #endregion
 
 
-            SaladGameComponent.InitializeDrawMode(mainDraw, mainMenuButtons);
+            InitializeDrawMode(mainDraw, mainMenuButtons);
 
             RegisterDemandAssets("language/resume", "pause/dialog", "language/replay");
         }

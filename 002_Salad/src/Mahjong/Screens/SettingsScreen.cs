@@ -1,6 +1,7 @@
 using System;
 using Microsoft.Xna.Framework;
 using Salad;
+using Salad.Common;
 using Mahjong.Utils;
 
 namespace Mahjong.Screens

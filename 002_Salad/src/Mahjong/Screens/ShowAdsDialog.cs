@@ -1,21 +1,14 @@
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Salad;
+using Salad.Common;
 using Salad.Advertising.AdMobMediation;
 using Mahjong.Common;
 using System;
-using Salad.MonoGameForms;
 
-using Salad.Extensions;
 using Mahjong.Utils;
-using Salad.MonoGameForms.Controls;
-using Salad.Account;
-using Salad.AppConstants;
-using Salad.AppSettingsManager;
-using Salad.MonoGameControls;
-using Salad.MonoGameControls.Buttons;
-using Salad.SOMA;
-using Salad.Util;
+using static Salad.AppConstants;
+using static Salad.AppSettingsManager;
 namespace Mahjong.Screens
 {
     /// <summary>
@@ -110,10 +103,10 @@ namespace Mahjong.Screens
                 new GameButton(new Vector2(1334, 182), "updated/close_cross"),
 
                 //yes button
-                new GameButton(new Vector2(1050, 720), "updated/buttonGreen", game.GetResourceString("Yes"), "fonts/en-US/franklin_gothic_demi_cond_regular49", textColor: Color.White, clickSoundPath: "sounds/button", scale: 1.2f, highlightBorder: 1, cropFrame: new Rectangle(0, 3, 210, 60)),
+                new GameButton(new Vector2(1050, 720), "updated/buttonGreen", game.GetResourceString("Yes"), "fonts/en-US/franklin_gothic_demi_cond_regular49", captionColor: Color.White, sound: "sounds/button", scale: 1.2f, groupID: 1, textRectangle: new Rectangle(0, 3, 210, 60)),
 
                 //no button
-                new GameButton(new Vector2(550, 720), "ads_popup/buttonRed", game.GetResourceString("No"), "fonts/en-US/franklin_gothic_demi_cond_regular49", textColor: Color.White, clickSoundPath: "sounds/button", cropFrame: new Rectangle(23, 12, 210, 60))
+                new GameButton(new Vector2(550, 720), "ads_popup/buttonRed", game.GetResourceString("No"), "fonts/en-US/franklin_gothic_demi_cond_regular49", captionColor: Color.White, sound: "sounds/button", textRectangle: new Rectangle(23, 12, 210, 60))
 
                 );
         }
@@ -504,11 +497,11 @@ namespace Mahjong.Screens
                     break;
 
                 case Mode.ModePurchaseScreenCoins:
-                    IAP.MahjongStoreProductDefinitions.CoinsStoreVideo.Consume();
+                    Common.IAP.MahjongStoreProductDefinitions.CoinsStoreVideo.Consume();
                     break;
 
                 case Mode.ModePurchaseScreenShuffles:
-                    IAP.MahjongStoreProductDefinitions.ShufflesStoreVideo.Consume();
+                    Common.IAP.MahjongStoreProductDefinitions.ShufflesStoreVideo.Consume();
                     break;
 
                 case Mode.ModeGameOverPromptToWatchVideoToGetShuffles:

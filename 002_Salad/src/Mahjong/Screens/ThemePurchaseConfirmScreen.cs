@@ -1,13 +1,11 @@
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Salad;
+using Salad.Common;
 using Mahjong.Common;
 using System;
-using Salad.MonoGameForms;
 
-using Salad.Extensions;
 using Mahjong.Utils;
-using Salad.MonoGameForms.Controls;
 namespace Mahjong.Screens
 {
     /// <summary>

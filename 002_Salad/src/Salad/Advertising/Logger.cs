@@ -1,5 +1,4 @@
 using Microsoft.Xna.Framework;
-using Salad.Model.Market;
 
 namespace Salad.Advertising;
 

@@ -1,8 +1,3 @@
-using Salad.Managers;
-using Salad.Model;
-using Salad.Model.Market;
-using Salad.Screens;
-using Salad.Views;
 using Microsoft.Xna.Framework;
 
 namespace Salad.Advertising;

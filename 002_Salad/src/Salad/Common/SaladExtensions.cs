@@ -6,7 +6,6 @@ using System.Security.Cryptography;
 
 using Microsoft.Xna.Framework.Graphics;
 using System.Collections.Generic;
-using Salad.Images;
 using Mahjong;
 
 namespace Salad.Common {
@@ -34,7 +33,7 @@ namespace Salad.Common {
         /// <summary>
         /// Converts degrees to radians first; 90 degrees with radius 10 gives about (0, 10).
         /// </summary>
-        public static Vector2 GetPositionAtCircle(float angleDegrees, float radius) {
+        public static Vector2 GetPositionAtCircle(this float angleDegrees, float radius) {
             var x=(float)0;
             var y=(float)0;
             var angle=(float)0;

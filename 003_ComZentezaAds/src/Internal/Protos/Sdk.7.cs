@@ -5,7 +5,6 @@ using System.Text;
 using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
-using Org.Json;
 
 namespace Com.Zenteza.Ads.Internal.Protos
 {

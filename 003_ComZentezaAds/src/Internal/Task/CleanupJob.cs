@@ -53,7 +53,7 @@ namespace Com.Zenteza.Ads.Internal.Task {
 		/// exactly.
 		/// </summary>
 		static readonly JniPeerMembers _members =  new XAPeerMembers ("com/zenteza/ads/internal/task/CleanupJob", typeof (CleanupJob));
-		public global::Android.Content.Context Context {
+		public unsafe global::Android.Content.Context Context {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.task']/class[@name='CleanupJob']/method[@name='getContext' and count(parameter)=0]"
 			[Register ("getContext", "()Landroid/content/Context;", "")]
 			get {
@@ -64,7 +64,7 @@ namespace Com.Zenteza.Ads.Internal.Task {
 			}
 		}
 
-		public global::Com.Zenteza.Ads.Internal.Util.PathProvider PathProvider {
+		public unsafe global::Com.Zenteza.Ads.Internal.Util.PathProvider PathProvider {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.task']/class[@name='CleanupJob']/method[@name='getPathProvider' and count(parameter)=0]"
 			[Register ("getPathProvider", "()Lcom/zenteza/ads/internal/util/PathProvider;", "")]
 			get {

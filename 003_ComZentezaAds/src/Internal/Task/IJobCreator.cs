@@ -9,7 +9,7 @@ namespace Com.Zenteza.Ads.Internal.Task {
 	public interface IJobCreator : IJavaObject, IDisposable, IJavaPeerable {
 
 		/// <java-name>create</java-name>
-		[global::Android.Runtime.Register ("create", "(Ljava/lang/String;)Lcom/zenteza/ads/internal/task/Job;", "GetCreate_Ljava_lang_String_Handler")]
+		[global::Android.Runtime.Register ("create", "(Ljava/lang/String;)Lcom/zenteza/ads/internal/task/Job;", "GetCreate_Ljava_lang_String_Handler:Com.Zenteza.Ads.Internal.Task.IJobCreatorInvoker, ZentezaSDK")]
 		global::Com.Zenteza.Ads.Internal.Task.IJob? Create (string? tag);
 
 	}

@@ -9,7 +9,7 @@ namespace Com.Zenteza.Ads.Internal.Task {
 	public interface IThreadPriorityHelper : IJavaObject, IDisposable, IJavaPeerable {
 
 		/// <java-name>makeAndroidThreadPriority</java-name>
-		[global::Android.Runtime.Register ("makeAndroidThreadPriority", "(Lcom/zenteza/ads/internal/task/JobInfo;)I", "GetMakeAndroidThreadPriority_Lcom_zenteza_ads_internal_task_JobInfo_Handler")]
+		[global::Android.Runtime.Register ("makeAndroidThreadPriority", "(Lcom/zenteza/ads/internal/task/JobInfo;)I", "GetMakeAndroidThreadPriority_Lcom_zenteza_ads_internal_task_JobInfo_Handler:Com.Zenteza.Ads.Internal.Task.IThreadPriorityHelperInvoker, ZentezaSDK")]
 		int MakeAndroidThreadPriority (global::Com.Zenteza.Ads.Internal.Task.JobInfo jobInfo);
 
 	}

@@ -14,12 +14,12 @@ namespace Java.IO
 		protected File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		public File (string pathname)
-			: base (JavaVM.NewObject ("java/io/File", "(Ljava/lang/String;)V", pathname).Handle, JniHandleOwnership.TransferLocalRef)
+			: base (JavaVM.NewObject ("java/io/File", "(Ljava/lang/String;)V", JavaVM.NewString (pathname)).Handle, JniHandleOwnership.TransferLocalRef)
 		{
 		}
 
 		public File (File parent, string child)
-			: base (JavaVM.NewObject ("java/io/File", "(Ljava/io/File;Ljava/lang/String;)V", parent, child).Handle, JniHandleOwnership.TransferLocalRef)
+			: base (JavaVM.NewObject ("java/io/File", "(Ljava/io/File;Ljava/lang/String;)V", JavaVM.AsObject (parent), JavaVM.NewString (child)).Handle, JniHandleOwnership.TransferLocalRef)
 		{
 		}
 

@@ -51,6 +51,9 @@ namespace Java.Interop
 				.Constructor ("(Ljava/lang/String;)V", (self, args) => self ["message"] = args [0]);
 			JavaVM.DefineClass ("java/lang/NullPointerException", "java/lang/RuntimeException")
 				.Constructor ("(Ljava/lang/String;)V", (self, args) => self ["message"] = args [0]);
+			JavaVM.DefineClass ("java/io/IOException", "java/lang/Exception");
+			JavaVM.DefineClass ("java/io/FileNotFoundException", "java/io/IOException")
+				.Constructor ("(Ljava/lang/String;)V", (self, args) => self ["message"] = args [0]);
 			JavaVM.DefineClass ("java/lang/Error", "java/lang/Throwable");
 			JavaVM.DefineClass ("java/lang/NoSuchMethodError", "java/lang/Error")
 				.Constructor ("(Ljava/lang/String;)V", (self, args) => self ["message"] = args [0]);

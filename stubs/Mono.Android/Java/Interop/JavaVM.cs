@@ -152,7 +152,11 @@ namespace Java.Interop
 			string name = JniNameOf (managedType);
 			JavaClass cls = FindClass (name);
 			if (cls == null) {
-				cls = DefineClass (name, superName ?? "java/lang/Object");
+				// The callable wrapper implements the Java interfaces of the managed type's bound interfaces.
+				string [] interfaces = managedType.GetInterfaces ()
+					.Select (i => i.GetCustomAttributes<RegisterAttribute> (false).FirstOrDefault ()?.Name)
+					.Where (n => n != null).ToArray ();
+				cls = DefineClass (name, superName ?? "java/lang/Object", interfaces);
 				cls.ManagedType = managedType;
 			}
 			return Allocate (cls);
@@ -268,7 +272,8 @@ namespace Java.Interop
 			int colon = connector.IndexOf (':');
 			if (colon >= 0) {
 				method = connector.Substring (0, colon);
-				string typeName = connector.Substring (colon + 1).Split (',') [0].Trim ();
+				// Connectors name nested types with '/', as Java does.
+				string typeName = connector.Substring (colon + 1).Split (',') [0].Trim ().Replace ('/', '+');
 				type = FindManagedType (typeName) ?? declaringType;
 			}
 			MethodInfo getter = type.GetMethod (method, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);

@@ -122,12 +122,12 @@ namespace Mahjong.Common.IAP
         #endregion // Methods
         #region Private methods
         /// <summary>
-        /// The in-memory flag and the stored preference are always set together. Commit writes
-        /// synchronously.
+        /// The in-memory flag and the stored preference are always set together, also on Current,
+        /// which shares the preference. Commit writes synchronously.
         /// </summary>
         private void SetAdsRemoved(bool isRemoved)
         {
-            Purchased = isRemoved;
+            Purchased = Current.Purchased = isRemoved;
             var prefs = _context.GetSharedPreferences(PrefName, FileCreationMode.Private);
             var prefEditor = prefs.Edit();
             prefEditor.PutBoolean(PrefKey, isRemoved);

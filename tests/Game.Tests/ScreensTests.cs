@@ -1,0 +1,286 @@
+using System;
+using System.Reflection;
+using Mahjong;
+using Mahjong.GameModel;
+using Mahjong.Screens;
+using Salad;
+using Salad.Billing;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>
+    /// Theme picker, badges, currency counters, store, level-unlocked and rate dialogs, driven the
+    /// way their buttons drive them once the game has started.
+    /// </summary>
+    public class ScreensTests
+    {
+        static T Field<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                if (f != null)
+                    return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        static SaladGameComponent Child(SaladGameComponent c) => Field<SaladGameComponent>(c, "ActiveChild");
+
+        static AppSettings Settings => AppSettingsManager.AppSettings;
+
+        static GameModelUI GameModel(GameApp app) => (GameModelUI)app.Game["gameModel"];
+
+        /// <summary>
+        /// Collects any reward pop-up open on the screen, so the flow behind it can go on.
+        /// </summary>
+        static bool CollectRewards(SaladGameComponent screen)
+        {
+            if (Child(screen) is AutomaticRewardCollectDialog reward)
+                reward.ButtonSelected(0);
+            return true;
+        }
+
+        static MainMenu OpenMainMenu(GameApp app)
+        {
+            var game = app.Game;
+            var menu = (MainMenu)game["mainMenu"];
+            app.WaitUntil(() => !game.IsTransitioning && (game["gameModel"].Visible || menu.Visible));
+            app.OnMain(() =>
+            {
+                Settings.DontShowDailyDialog = true;
+                game.StartTransition("mainMenu");
+            });
+            app.WaitUntil(() => CollectRewards(menu) && menu.Visible && !game.IsTransitioning && Child(menu) == null);
+            return menu;
+        }
+
+        static void StartLevel(GameApp app, MainMenu menu, int themeButton)
+        {
+            var themes = menu._themeDialog;
+            app.OnMain(() => menu.StartNewGameByShowingThemeSelectDialog(LevelDifficulty.Easy, 0));
+            Assert.True(themes.Visible);
+            app.OnMain(() => themes.ButtonSelected(themeButton));
+            var gm = GameModel(app);
+            app.WaitUntil(() => gm.Visible && !app.Game.IsTransitioning && gm.BoardState == BoardState.Idle);
+        }
+
+        /// <summary>
+        /// Empties the board and ends the game, as the last match does.
+        /// </summary>
+        static void WinLevel(GameApp app)
+        {
+            var gm = GameModel(app);
+            app.OnMain(() =>
+            {
+                foreach (var p in gm.Board.GetTilesDictionary().Keys)
+                    gm.Board.SetTile(null, p);
+                gm.Board.CalculateVarialbes();
+                gm.EndGame();
+            });
+        }
+
+        [Fact]
+        public void ThemePicker_StartsTheLevelWithAFreeTheme()
+        {
+            using var app = GameApp.Start();
+            var menu = OpenMainMenu(app);
+
+            StartLevel(app, menu, ThemeDialog.ButtonIndexes.FIRST_THEME_BUTTON + 1);
+
+            var state = app.OnMain(() => Settings.CurrentLevelStartingState);
+            Assert.Equal(ThemeManager.Theme.Animals, state.CurrentLevelTheme);
+            Assert.Equal(LevelDifficulty.Easy, state.CurrentLevelDificulty);
+            Assert.Equal(0, state.CurrentLevelId);
+            Assert.False(menu._themeDialog.Visible);
+        }
+
+        [Fact]
+        public void ThemePicker_BuysALockedThemeWithEnoughCoinsAndRefusesWithTooFew()
+        {
+            using var app = GameApp.Start();
+            var menu = OpenMainMenu(app);
+            var themes = menu._themeDialog;
+            app.OnMain(() => Settings.PlayerInfo.Coins = 600);
+            app.OnMain(() => menu.StartNewGameByShowingThemeSelectDialog(LevelDifficulty.Easy, 0));
+
+            // Jewels cost 10000: nothing is bought, the coin store is offered.
+            app.OnMain(() => themes.ButtonSelected(ThemeDialog.ButtonIndexes.FIRST_THEME_BUTTON + 5));
+            var refusal = app.OnMain(() => Child(themes));
+            Assert.IsType<ConfirmDialog>(refusal);
+            Assert.Equal(600, app.OnMain(() => Settings.PlayerInfo.Coins));
+            Assert.False(app.OnMain(() => Settings.IsThemeUnlocked(ThemeManager.Theme.Jewels)));
+            app.OnMain(() => refusal.ButtonSelected(ConfirmDialog.ButtonIndexes.OK_BUTTON));
+            var store = Assert.IsType<PurchaseScreen>(app.OnMain(() => Child(themes)));
+            Assert.True(Field<bool>(store, "coinsTab"));
+            app.OnMain(() => store.ButtonSelected(PurchaseScreen.ButtonIndexes.CLOSE_BUTTON));
+
+            // Food costs 500: bought after the confirmation, and the level starts with it.
+            app.OnMain(() => themes.ButtonSelected(ThemeDialog.ButtonIndexes.FIRST_THEME_BUTTON + 2));
+            var confirm = app.OnMain(() => Child(themes));
+            Assert.Equal("ThemePurchaseConfirmScreen", confirm.GetType().Name);
+            app.OnMain(() => confirm.ButtonSelected(ConfirmDialog.ButtonIndexes.OK_BUTTON));
+            var gm = GameModel(app);
+            app.WaitUntil(() => gm.Visible && !app.Game.IsTransitioning);
+            Assert.Equal(ThemeManager.Theme.Food, app.OnMain(() => Settings.CurrentLevelStartingState.CurrentLevelTheme));
+
+            // What was saved, read back as a new start reads it.
+            app.OnMain(() => AppSettingsManager.LoadSettings());
+            Assert.Equal(100, app.OnMain(() => Settings.PlayerInfo.Coins));
+            Assert.True(app.OnMain(() => Settings.IsThemeUnlocked(ThemeManager.Theme.Food)));
+        }
+
+        [Fact]
+        public void Badges_AWinEarnsTheThemeBadgeAndTheSixthUnlocksTheAnimalsPack()
+        {
+            using var app = GameApp.Start();
+            var menu = OpenMainMenu(app);
+            app.OnMain(() =>
+            {
+                for (int level = 1; level <= 5; level++)
+                    Settings.MarkUserWonLevelWithTheme(LevelDifficulty.Easy, level, ThemeManager.Theme.Traditional, _ => { });
+            });
+            Assert.False(app.OnMain(() => Settings.IsLevelPackUnlockedWithBadges(LevelDifficulty.Animals)));
+
+            StartLevel(app, menu, ThemeDialog.ButtonIndexes.FIRST_THEME_BUTTON + 1);
+            WinLevel(app);
+
+            Assert.True(app.OnMain(() => Settings.IsLevelBadgeUnlocked(ThemeManager.Theme.Animals, LevelDifficulty.Easy, 0)));
+            Assert.Equal(6, app.OnMain(() => Settings.GetNumUnlockedBadges()));
+            Assert.True(app.OnMain(() => Settings.IsLevelPackUnlockedWithBadges(LevelDifficulty.Animals)));
+
+            var gm = GameModel(app);
+            var message = Field<MessageDialog>(gm, "messageDialog");
+            app.WaitUntil(() => CollectRewards(gm) && message.Visible);
+            Assert.Contains(app.OnMain(() => MahjongGame.Current.LevelDifficultyToLocalizedString(LevelDifficulty.Animals)), message.Message);
+        }
+
+        [Fact]
+        public void Counters_FollowCoinsAndShufflesAndPlusOpensTheStoreOnItsTab()
+        {
+            using var app = GameApp.Start();
+            var menu = OpenMainMenu(app);
+            var counters = Field<CurrencyControls>(menu, "_currencyControls");
+            var store = Field<PurchaseScreen>(menu, "_purchaseDialog");
+
+            app.OnMain(() =>
+            {
+                Settings.PlayerInfo.Coins = 1234;
+                Settings.PlayerInfo.Shuffles = 7;
+            });
+            app.RunFrames(1);
+            Assert.Equal(1234, app.OnMain(() => Field<int>(counters, "coins")));
+            Assert.Equal(7, app.OnMain(() => Field<int>(counters, "shuffles")));
+
+            app.OnMain(() => counters.ButtonSelected(CurrencyControls.ButtonIndexes.SHUFFLES_BUTTON));
+            Assert.True(store.Visible);
+            Assert.False(app.OnMain(() => Field<bool>(store, "coinsTab")));
+
+            app.OnMain(() => store.ButtonSelected(PurchaseScreen.ButtonIndexes.CLOSE_BUTTON));
+            app.OnMain(() => counters.ButtonSelected(CurrencyControls.ButtonIndexes.COINS_BUTTON));
+            Assert.True(store.Visible);
+            Assert.True(app.OnMain(() => Field<bool>(store, "coinsTab")));
+        }
+
+        [Fact]
+        public void Store_SellsShufflesForCoinsAndLeavesCoinPacksUnpaidToBilling()
+        {
+            using var app = GameApp.Start();
+            var menu = OpenMainMenu(app);
+            var store = Field<PurchaseScreen>(menu, "_purchaseDialog");
+            app.OnMain(() =>
+            {
+                Settings.PlayerInfo.Coins = 650;
+                Settings.PlayerInfo.Shuffles = 3;
+                store.SetTab(false);
+                store.ChildPopIn();
+            });
+
+            // 5 shuffles for 100 coins, then the grant is shown.
+            app.OnMain(() => store.ButtonSelected(PurchaseScreen.ButtonIndexes.FIRST_PACK_BUTTON));
+            Assert.Equal(550, app.OnMain(() => Settings.PlayerInfo.Coins));
+            Assert.Equal(8, app.OnMain(() => Settings.PlayerInfo.Shuffles));
+            app.WaitUntil(() => Child(store) is AutomaticRewardCollectDialog);
+            app.OnMain(() => CollectRewards(store));
+
+            // 50 shuffles cost 1000 coins: refused, the coin packs are shown.
+            app.OnMain(() => store.ButtonSelected(PurchaseScreen.ButtonIndexes.FIRST_PACK_BUTTON + 3));
+            Assert.Equal(550, app.OnMain(() => Settings.PlayerInfo.Coins));
+            Assert.Equal(8, app.OnMain(() => Settings.PlayerInfo.Shuffles));
+            Assert.True(app.OnMain(() => Field<bool>(store, "coinsTab")));
+
+            // A coin pack goes to billing, which answers unpaid: no coins.
+            app.WaitUntil(() => PurchaseManager.Instance.Ready);
+            bool sentToBilling = app.OnMain(() =>
+            {
+                store.ButtonSelected(PurchaseScreen.ButtonIndexes.FIRST_PACK_BUTTON);
+                return !PurchaseManager.Instance.Ready;
+            });
+            Assert.True(sentToBilling);
+            app.WaitUntil(() => PurchaseManager.Instance.Ready);
+            app.RunFrames(10);
+            Assert.Equal(550, app.OnMain(() => Settings.PlayerInfo.Coins));
+            Assert.Null(app.OnMain(() => Child(store)));
+        }
+
+        [Fact]
+        public void UnlockDialog_FollowsOnlyTheFirstWinAndLeadsToTheWinDialog()
+        {
+            using var app = GameApp.Start();
+            var menu = OpenMainMenu(app);
+            var gm = GameModel(app);
+            var unlock = Field<UnlockDialog>(gm, "unlockDialog");
+            var win = Field<GameWinDialog>(gm, "gamewinDialog");
+
+            StartLevel(app, menu, ThemeDialog.ButtonIndexes.FIRST_THEME_BUTTON);
+            WinLevel(app);
+            app.WaitUntil(() => unlock.Visible);
+            Assert.False(win.Visible);
+            Assert.True(app.OnMain(() => LevelManager.IsLevelUnlocked(LevelDifficulty.Easy, 1)));
+
+            app.OnMain(() => unlock.ButtonSelected(UnlockDialog.ButtonIndexes.OK_BUTTON));
+            app.WaitUntil(() => CollectRewards(gm) && win.Visible);
+
+            // Winning the level again unlocks nothing new: straight to the win dialog.
+            app.OnMain(() => win.ButtonSelected(GameWinDialog.ButtonIndexes.RESTART_BUTTON));
+            app.WaitUntil(() => gm.BoardState == BoardState.Idle);
+            WinLevel(app);
+            bool unlockShown = false;
+            app.WaitUntil(() =>
+            {
+                unlockShown |= unlock.Visible;
+                return CollectRewards(gm) && win.Visible;
+            });
+            Assert.False(unlockShown);
+        }
+
+        [Fact]
+        public void ReviewDialog_AsksOnTheMarkedSessionsUntilRated()
+        {
+            using var app = GameApp.Start();
+            var menu = OpenMainMenu(app);
+            var review = menu._reviewDialog;
+            void NewSession(int previousSessions) => app.OnMain(() =>
+            {
+                Settings.SessionCounterNumSessions = previousSessions;
+                Settings.SessionCounterLastSessionStart = DateTime.Now.AddDays(-1);
+                SessionCounter.CheckForNewSession();
+            });
+
+            NewSession(3);
+            app.RunFrames(5);
+            Assert.False(review.Visible);
+
+            NewSession(2);
+            app.WaitUntil(() => review.Visible);
+            app.OnMain(() => review.ButtonSelected(ReviewDialog.ButtonIndexes.RATE_BUTTON));
+            Assert.False(review.Visible);
+            Assert.True(app.OnMain(() => Settings.HasUserReviewGameYet));
+
+            NewSession(4);
+            app.RunFrames(5);
+            Assert.False(review.Visible);
+        }
+    }
+}
