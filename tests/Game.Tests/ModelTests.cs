@@ -127,7 +127,7 @@ namespace Game.Tests
             app.RunFrames(2);
         }
 
-        [Fact]
+        [GameFact]
         public void StartLevel_DealsASolvableBoardOnTheLevelsLayout()
         {
             using var app = GameApp.Start();
@@ -141,7 +141,7 @@ namespace Game.Tests
             Assert.Equal(1, app.OnMain(() => StatsManager.GetStat(LevelDifficulty.Medium, 2).GamesStart));
         }
 
-        [Fact]
+        [GameFact]
         public void Match_RemovesAndScoresFreeMatchingTilesAndRefusesOthers()
         {
             using var app = GameApp.Start();
@@ -178,7 +178,7 @@ namespace Game.Tests
             Assert.Equal(60, gm.Score);
         }
 
-        [Fact]
+        [GameFact]
         public void Hint_ShowsAFreeMatchingPairThreeTimesPerGame()
         {
             using var app = GameApp.Start();
@@ -197,7 +197,7 @@ namespace Game.Tests
             Assert.Equal(0, app.OnMain(() => Field<int>(gm, "NumHints")));
         }
 
-        [Fact]
+        [GameFact]
         public void Undo_TakesTheMovesBackToTheChosenHistoryEntry()
         {
             using var app = GameApp.Start();
@@ -224,7 +224,7 @@ namespace Game.Tests
             Assert.All(moves.Skip(1).SelectMany(m => new[] { m.First, m.Second }), p => Assert.Equal(start[p], tiles[p]));
         }
 
-        [Fact]
+        [GameFact]
         public void Shuffle_RedealsTheTilesForOneShuffleAndIsRefusedWithNoneLeft()
         {
             using var app = GameApp.Start();
@@ -249,7 +249,7 @@ namespace Game.Tests
             Assert.Equal(after, Tiles(app, gm));
         }
 
-        [Fact]
+        [GameFact]
         public void End_LastPairWinsRecordsTheStatsAndUnlocksTheNextLevel()
         {
             using var app = GameApp.Start();
@@ -268,7 +268,7 @@ namespace Game.Tests
             app.WaitUntil(() => Child(gm) is UnlockDialog);
         }
 
-        [Fact]
+        [GameFact]
         public void End_OutOfMovesWithNoShufflesEndsInGameOver()
         {
             using var app = GameApp.Start();
@@ -298,7 +298,7 @@ namespace Game.Tests
             Assert.Equal(1, app.OnMain(() => StatsManager.GetStat(LevelDifficulty.Easy, 0).GamesLoose));
         }
 
-        [Fact]
+        [GameFact]
         public void SaveAndResume_RestoresTheGameInProgress()
         {
             string dataDir;
@@ -324,7 +324,7 @@ namespace Game.Tests
             }
         }
 
-        [Fact]
+        [GameFact]
         public void Keyboard_MovesTheCursorAndMatchesWithTheKeys()
         {
             using var app = GameApp.Start();
@@ -367,7 +367,7 @@ namespace Game.Tests
             Assert.Equal(1, gm.Moves);
         }
 
-        [Fact]
+        [GameFact]
         public void Tutorial_StepsThroughTheGuidedGameToItsEndDialog()
         {
             using var app = GameApp.Start();
@@ -394,7 +394,7 @@ namespace Game.Tests
             Assert.Equal(new BoardProxy(LevelManager.GetTargetLevelProxy(LevelDifficulty.Easy, 0)).TilesCount, app.OnMain(() => gm.Board.TilesCount));
         }
 
-        [Fact]
+        [GameFact]
         public void Levels_EveryLevelTheMenusAndTheDailyPuzzleOpenDealsAnEvenSolvableBoard()
         {
             var levels = new List<(LevelDifficulty, int)>();

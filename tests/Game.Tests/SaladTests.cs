@@ -24,7 +24,7 @@ namespace Game.Tests
 		static T Field<T> (object o, string name) =>
 			(T) typeof (SaladGameComponent).GetField (name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue (o);
 
-		[Fact]
+		[GameFact]
 		public void Assets_PreLoadFirstThenTheListInOrderWithCallbacksInPlaceAndDemandOnlyOnRequest ()
 		{
 			using GameApp app = Start ();
@@ -47,7 +47,7 @@ namespace Game.Tests
 			Assert.Throws<Microsoft.Xna.Framework.Content.ContentLoadException> (() => app.OnMain (() => AssetHelper.Demand ("no/such/texture")));
 		}
 
-		[Fact]
+		[GameFact]
 		public void DrawMode_FitsTheLayoutIntoTheWindowAndMapsTouchesIntoIt ()
 		{
 			using GameApp app = Start ();
@@ -67,7 +67,7 @@ namespace Game.Tests
 			Assert.Equal (new Vector2 (-160, 200), app.OnMain (() => menu._dailyInfoDialog.GetTrueTouchState ().Single ().Position));
 		}
 
-		[Fact]
+		[GameFact]
 		public void Buttons_ClickWhenReleasedNearThePressNotAfterADragNorUnderAnOpenChild ()
 		{
 			using GameApp app = Start ();
@@ -95,7 +95,7 @@ namespace Game.Tests
 			Assert.Equal (1, clicks);
 		}
 
-		[Fact]
+		[GameFact]
 		public void Transition_FadesOneScreenOutAndTheNextInWithNoInputMeanwhile ()
 		{
 			using GameApp app = Start ();
@@ -110,7 +110,7 @@ namespace Game.Tests
 			Assert.Equal (new [] { "True TrueFalse FalseFalse", "True FalseFalse TrueFalse", "False FalseFalse TrueTrue" }, frames.Distinct ());
 		}
 
-		[Fact]
+		[GameFact]
 		public void GameThreadQueue_RunsTasksFromOtherThreadsInOrderOnTheGameThread ()
 		{
 			using GameApp app = Start ();
@@ -157,7 +157,7 @@ namespace Game.Tests
 			return (points.Min (p => p.X), points.Min (p => p.Y), points.Max (p => p.X), points.Max (p => p.Y));
 		}
 
-		[Fact]
+		[GameFact]
 		public void Text_WrapsAtWordsShrinksToFitAndAligns ()
 		{
 			using GameApp app = Start ();
@@ -180,7 +180,7 @@ namespace Game.Tests
 			Assert.InRange (bottom, 8, 10);
 		}
 
-		[Fact]
+		[GameFact]
 		public void Context_TransformsNestAndRestoreAndClippingFollowsTheTransform ()
 		{
 			using GameApp app = Start ();
@@ -218,7 +218,7 @@ namespace Game.Tests
 			public override void FlushAsync () => Sent.Add ("flush");
 		}
 
-		[Fact]
+		[GameFact]
 		public void Analytics_HoldsEventsUntilInitialisedThenSendsThemInOrder ()
 		{
 			var analytics = new Recorder ();
@@ -245,7 +245,7 @@ namespace Game.Tests
 			public Task ClearAsync () => Task.CompletedTask;
 		}
 
-		[Fact]
+		[GameFact]
 		public void Settings_SavedToTheCloudWhenSignedInAndLoadedBackAtTheNextSignIn ()
 		{
 			using GameApp app = Start ();

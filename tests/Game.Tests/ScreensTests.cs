@@ -81,7 +81,7 @@ namespace Game.Tests
             });
         }
 
-        [Fact]
+        [GameFact]
         public void ThemePicker_StartsTheLevelWithAFreeTheme()
         {
             using var app = GameApp.Start();
@@ -96,7 +96,7 @@ namespace Game.Tests
             Assert.False(menu._themeDialog.Visible);
         }
 
-        [Fact]
+        [GameFact]
         public void ThemePicker_BuysALockedThemeWithEnoughCoinsAndRefusesWithTooFew()
         {
             using var app = GameApp.Start();
@@ -131,7 +131,7 @@ namespace Game.Tests
             Assert.True(app.OnMain(() => Settings.IsThemeUnlocked(ThemeManager.Theme.Food)));
         }
 
-        [Fact]
+        [GameFact]
         public void Badges_AWinEarnsTheThemeBadgeAndTheSixthUnlocksTheAnimalsPack()
         {
             using var app = GameApp.Start();
@@ -156,7 +156,7 @@ namespace Game.Tests
             Assert.Contains(app.OnMain(() => MahjongGame.Current.LevelDifficultyToLocalizedString(LevelDifficulty.Animals)), message.Message);
         }
 
-        [Fact]
+        [GameFact]
         public void Counters_FollowCoinsAndShufflesAndPlusOpensTheStoreOnItsTab()
         {
             using var app = GameApp.Start();
@@ -183,7 +183,7 @@ namespace Game.Tests
             Assert.True(app.OnMain(() => Field<bool>(store, "coinsTab")));
         }
 
-        [Fact]
+        [GameFact]
         public void Store_SellsShufflesForCoinsAndLeavesCoinPacksUnpaidToBilling()
         {
             using var app = GameApp.Start();
@@ -224,7 +224,7 @@ namespace Game.Tests
             Assert.Null(app.OnMain(() => Child(store)));
         }
 
-        [Fact]
+        [GameFact]
         public void UnlockDialog_FollowsOnlyTheFirstWinAndLeadsToTheWinDialog()
         {
             using var app = GameApp.Start();
@@ -255,7 +255,7 @@ namespace Game.Tests
             Assert.False(unlockShown);
         }
 
-        [Fact]
+        [GameFact]
         public void ReviewDialog_AsksOnTheMarkedSessionsUntilRated()
         {
             using var app = GameApp.Start();

@@ -35,13 +35,11 @@ namespace Game.Tests
         static string[] LogSince(int from) => ServiceLog.Lines.Skip(from).ToArray();
 
         /// <summary>
-        /// Starts the game with the billing and ad singletons new, as in a new process, and waits
-        /// until the start-up billing checks are over and the purchase manager is idle.
+        /// Starts the game and waits until the start-up billing checks are over and the purchase
+        /// manager is idle.
         /// </summary>
         static GameApp Start()
         {
-            typeof(PurchaseManager).GetField("instance", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
-            typeof(AdMobMediation).GetField("_instance", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
             var app = GameApp.Start();
             app.WaitUntil(() => AssetHelper.Loaded && GameServicesHelper.Instance.Ready);
             app.RunFrames(2);
@@ -73,7 +71,7 @@ namespace Game.Tests
 
         static int Interstitials(int from) => LogSince(from).Count(l => l.StartsWith("Ads: showed interstitial"));
 
-        [Fact]
+        [GameFact]
         public void RemoveAds_UnpaidKeepsAdsPaidRemovesThemAndStoresTheFlag()
         {
             using var app = Start();
@@ -88,7 +86,7 @@ namespace Game.Tests
             Assert.True(app.OnMain(() => app.Activity.GetSharedPreferences("lorvivio-mahjong-purchases", FileCreationMode.Private).GetBoolean("lorvivio-mahjong-noads", false)));
         }
 
-        [Fact]
+        [GameFact]
         public void CoinPack_UnpaidGrantsNothingPaidGrantsOnceAndIsAcknowledged()
         {
             using var app = Start();
@@ -108,7 +106,7 @@ namespace Game.Tests
             Assert.Contains("Billing: consumed " + order, log);
         }
 
-        [Fact]
+        [GameFact]
         public void RewardedVideos_PlayGrantTheirPrizeAndTheMenuGiftCoolsDown()
         {
             using var app = Start();
@@ -143,7 +141,7 @@ namespace Game.Tests
             Assert.Equal(shuffles + 9, app.OnMain(() => Settings.PlayerInfo.Shuffles));
         }
 
-        [Fact]
+        [GameFact]
         public void Interstitial_ShownAtGameOverUntilAdsAreRemoved()
         {
             using var app = Start();
@@ -160,7 +158,7 @@ namespace Game.Tests
             Assert.Equal(1, Interstitials(from));
         }
 
-        [Fact]
+        [GameFact]
         public void AdStartUp_ReferrerThenConsentThenNormalAdUnits()
         {
             int from = ServiceLog.Lines.Length;
@@ -176,7 +174,7 @@ namespace Game.Tests
                 Assert.True(AdMobMediation.Instance.IsAdAvailable(zone));
         }
 
-        [Fact]
+        [GameFact]
         public void PlayGames_SignInCancelledSignOutAndSettingsSavedLocally()
         {
             using var app = Start();
@@ -200,7 +198,7 @@ namespace Game.Tests
             Assert.Contains("\"coins\":1234", File.ReadAllText(Path.Combine(app.DataDir, "files", "settings.dat")));
         }
 
-        [Fact]
+        [GameFact]
         public void Analytics_EventsReachFirebaseOnlyForTheSampledShare()
         {
             using var app = Start();
@@ -218,7 +216,7 @@ namespace Game.Tests
             }
         }
 
-        [Fact]
+        [GameFact]
         public void PreinstallMode_StaysOffWithoutReferrerOrCheckerApp()
         {
             using var app = Start();

@@ -23,7 +23,7 @@ namespace Game.Tests
 			});
 		}
 
-		[Fact]
+		[GameFact]
 		public void LaunchShowsLoadingProgressThenTheTutorial ()
 		{
 			using GameApp app = Start ();
@@ -38,7 +38,7 @@ namespace Game.Tests
 			app.WaitUntil (() => app.Game ["gameModel"].Visible && !app.Game ["mainMenu"].Visible);
 		}
 
-		[Fact]
+		[GameFact]
 		public void ClosingTheWindowPausesStopsAndDestroysTheActivityAndSavesTheGame ()
 		{
 			var calls = new Recorder ();
@@ -63,7 +63,7 @@ namespace Game.Tests
 			}
 		}
 
-		[Fact]
+		[GameFact]
 		public void SettingsAndPreferencesWrittenInOneRunAreReadInTheNext ()
 		{
 			string dir;

@@ -13,7 +13,7 @@ public class CloudSettings
 	{
 		return new CloudSettings
 		{
-			GameSerializedData = GameSerializationData.SerializeToString(),
+			GameSerializedData = Salad.GameSerializationData.SerializeToString(),
 		};
 	}
 
@@ -31,7 +31,65 @@ public class CloudSettings
 	{
 		if (GameSerializedData != null && GameSerializedData.Length > 0)
 		{
-			GameSerializationData.DeserializeFromStringAndRestoreToGame(GameSerializedData);
+			Salad.GameSerializationData.DeserializeFromStringAndRestoreToGame(GameSerializedData);
+		}
+	}
+
+	[DataContract]
+	private class GameSerializationData
+	{
+		[DataMember] private SaladSettings SaladSettings;
+		[DataMember] private AppSettings AppSettings;
+
+		private GameSerializationData()
+		{
+		}
+
+		public static void DeserializeFromStringAndRestoreToGame(string s)
+		{
+			try
+			{
+				var data = JsonConvert.DeserializeObject<GameSerializationData>(s, new JsonSerializerSettings
+				{
+					TypeNameHandling = TypeNameHandling.All,
+					ObjectCreationHandling = ObjectCreationHandling.Replace,
+				});
+				if (data.AppSettings != null && data.SaladSettings != null)
+				{
+					AppSettingsManager.AppSettings = data.AppSettings;
+					AppSettingsManager.SaladSettings = data.SaladSettings;
+					AppSettingsManager.AppSettings.OnDeserialized();
+				}
+			}
+			catch
+			{
+			}
+		}
+
+		public static string SerializeToString()
+		{
+			try
+			{
+				if (AppSettingsManager.AppSettings == null || AppSettingsManager.SaladSettings == null)
+				{
+					return null;
+				}
+
+				return JsonConvert.SerializeObject(new GameSerializationData
+				{
+					SaladSettings = AppSettingsManager.SaladSettings,
+					AppSettings = AppSettingsManager.AppSettings
+				}, new JsonSerializerSettings
+				{
+					TypeNameHandling = TypeNameHandling.All,
+					ObjectCreationHandling = ObjectCreationHandling.Replace,
+				});
+			}
+			catch
+			{
+			}
+
+			return null;
 		}
 	}
 }
