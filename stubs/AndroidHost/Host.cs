@@ -1,6 +1,8 @@
 // Stand-in for the part of Android that starts an app: a process with a main thread and its Looper,
 // the launcher activity created and taken through its lifecycle by the system. When the activity
 // finishes (the game's window closed), it is paused, stopped and destroyed, and the process ends.
+// The home screen sends it to the background (paused, stopped); an intent for it, such as a tapped
+// notification's, brings it back to the front with that intent.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -19,6 +21,7 @@ namespace AndroidHost
 		readonly List<string> log = new List<string> ();
 		readonly TaskCompletionSource launched = new TaskCompletionSource (TaskCreationOptions.RunContinuationsAsynchronously);
 		readonly Instrumentation instrumentation = new Instrumentation ();
+		bool resumed, stopped;
 
 		public Host (Type activityType)
 		{
@@ -60,6 +63,20 @@ namespace AndroidHost
 		}
 
 		/// <summary>
+		/// Taps a notification shown: its content intent is sent, and an auto-cancel one goes away.
+		/// </summary>
+		public void OpenNotification (int id)
+		{
+			Notification notification;
+			lock (ActivityThread.Notifications) {
+				notification = ActivityThread.Notifications [id];
+				if (notification.AutoCancel)
+					ActivityThread.Notifications.Remove (id);
+			}
+			notification.ContentIntent.Send ();
+		}
+
+		/// <summary>
 		/// The activity marked [Activity(MainLauncher = true)] in the assemblies beside the program.
 		/// </summary>
 		public static Type FindLauncherActivity ()
@@ -85,11 +102,13 @@ namespace AndroidHost
 		public void Run ()
 		{
 			Action<Activity> finishing = a => new Handler (MainLooper).Post (TearDown);
+			Action<Intent> starting = i => new Handler (MainLooper).Post (() => Bring (i));
 			try {
 				ActivityThread.StartProcess ();
 				Looper.PrepareMainLooper ();
 				MainLooper = Looper.MyLooper ();
 				ActivityThread.Finishing += finishing;
+				ActivityThread.Starting += starting;
 				new Handler (MainLooper).Post (Launch);
 				Looper.Loop ();
 			} catch (Exception e) {
@@ -98,6 +117,7 @@ namespace AndroidHost
 				throw;
 			} finally {
 				ActivityThread.Finishing -= finishing;
+				ActivityThread.Starting -= starting;
 				MainLooper?.Quit ();
 			}
 		}
@@ -111,13 +131,43 @@ namespace AndroidHost
 			Deliver ("OnStart", () => instrumentation.CallActivityOnStart (Activity));
 			Deliver ("OnResume", () => instrumentation.CallActivityOnResume (Activity));
 			Deliver ("OnWindowFocusChanged", () => Activity.OnWindowFocusChanged (true));
+			resumed = true;
 			launched.TrySetResult ();
+		}
+
+		/// <summary>
+		/// The home screen comes to the front over the activity, or the activity comes back to the
+		/// front with a new intent; other apps' activities are only recorded.
+		/// </summary>
+		void Bring (Intent intent)
+		{
+			if (intent.Action == Intent.ActionMain && intent.Categories.Contains (Intent.CategoryHome)) {
+				Background ();
+			} else if (intent.Component != null && intent.Component.IsInstanceOfType (Activity)) {
+				if (resumed)
+					Deliver ("OnPause", () => instrumentation.CallActivityOnPause (Activity));
+				Deliver ("OnNewIntent", () => instrumentation.CallActivityOnNewIntent (Activity, intent));
+				if (stopped)
+					Deliver ("OnStart", () => instrumentation.CallActivityOnStart (Activity));
+				Deliver ("OnResume", () => instrumentation.CallActivityOnResume (Activity));
+				resumed = true;
+				stopped = false;
+			}
+		}
+
+		void Background ()
+		{
+			if (resumed)
+				Deliver ("OnPause", () => instrumentation.CallActivityOnPause (Activity));
+			if (!stopped)
+				Deliver ("OnStop", () => instrumentation.CallActivityOnStop (Activity));
+			resumed = false;
+			stopped = true;
 		}
 
 		void TearDown ()
 		{
-			Deliver ("OnPause", () => instrumentation.CallActivityOnPause (Activity));
-			Deliver ("OnStop", () => instrumentation.CallActivityOnStop (Activity));
+			Background ();
 			Deliver ("OnDestroy", () => instrumentation.CallActivityOnDestroy (Activity));
 			MainLooper.Quit ();
 		}

@@ -80,6 +80,11 @@ namespace Game.Tests
 
 		public IReadOnlyList<string> LifecycleLog => host.LifecycleLog;
 
+		/// <summary>
+		/// The system's side: activities started, notifications shown and tapped.
+		/// </summary>
+		public Host Host => host;
+
 		public void OnMain (Action action) => OnMain<object> (() => { action (); return null; });
 
 		/// <summary>

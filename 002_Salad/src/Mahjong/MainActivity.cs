@@ -108,6 +108,7 @@ namespace Mahjong
 
             base.OnPause();
             ReleasePlayer();
+            new LORVIVIO.Reminder.ReminderHelper(this).ScheduleReminder(typeof(Code.MahjongReminderConfig));
         }
 
         protected override void OnStart()

@@ -67,6 +67,17 @@ namespace Mahjong.Code
 		}
 
 		/// <summary>
+		/// The server's address from the app's "charon_address" setting (a string resource), else
+		/// the built-in Address.
+		/// </summary>
+		private static string GetAddress()
+		{
+			var resources = Application.Context.Resources;
+			int id = resources.GetIdentifier("charon_address", "string", Application.Context.PackageName);
+			return id == 0 ? Address : resources.GetString(id);
+		}
+
+		/// <summary>
 		/// A new Random per call; two calls close in time may produce the same string.
 		/// </summary>
 		public static string RandomString(int length)
@@ -87,7 +98,7 @@ namespace Mahjong.Code
 			while (message != null)
 			{
 				// The result is ignored: a failed post drops that message and the loop moves on.
-				await SecurePost(Address, ApiKey, message);
+				await SecurePost(GetAddress(), ApiKey, message);
 				lock (_lock)
 				{
 					if (_messages.Count > 0)

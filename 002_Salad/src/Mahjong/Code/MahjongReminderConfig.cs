@@ -155,7 +155,7 @@ namespace Mahjong.Code
 			catch (Exception e)
 			{
 				Log("Error deserializing int array: " + e.Message);
-				return new List<int>();
+				return null;
 			}
 		}
 

@@ -126,10 +126,10 @@ namespace Salad.PushNotifications
     }
 
     /// <summary>
-    /// Shared receiver that turns each data message into a notification opening TActivity;
-    /// subclasses supply the icon and channel name.
+    /// Shared receiver that turns each data message into a notification opening TActivity, and
+    /// handles token refreshes as its base does; subclasses supply the icon and channel name.
     /// </summary>
-    public abstract class SaladFirebaseMessagingReceiverBase<TActivity> : FirebaseMessagingService where TActivity : Activity {
+    public abstract class SaladFirebaseMessagingReceiverBase<TActivity> : SaladFirebaseMessagingService where TActivity : Activity {
         protected abstract int Icon { get; }
         protected abstract string ChannelName { get; } 
         

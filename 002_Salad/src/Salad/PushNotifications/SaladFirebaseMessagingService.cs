@@ -4,7 +4,9 @@ using Firebase.Messaging;
 
 namespace Salad.PushNotifications
 {
-    [Service(Exported = false), IntentFilter(new[] { "com.google.firebase.MESSAGING_EVENT" })]
+    /// <summary>
+    /// Token handling, registered with Firebase through the receiver that derives from it.
+    /// </summary>
     public class SaladFirebaseMessagingService : FirebaseMessagingService
     {
         // Firebase calls this whenever the device token is issued or rotated, so the newest token

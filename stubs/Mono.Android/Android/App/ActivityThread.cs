@@ -29,6 +29,12 @@ namespace Android.App
 		/// </summary>
 		internal static event Action<Activity> Finishing;
 
+		/// <summary>
+		/// Raised for every activity started; the host brings the app's activity to the front or, for
+		/// the home screen, sends it to the background.
+		/// </summary>
+		internal static event Action<Intent> Starting;
+
 		static XElement Manifest => manifest ??= XElement.Load (Path.Combine (AppContext.BaseDirectory, "Properties", "AndroidManifest.xml"));
 
 		internal static string PackageName => (string) Manifest.Attribute ("package");
@@ -65,6 +71,7 @@ namespace Android.App
 			lock (StartedActivities)
 				StartedActivities.Add (intent);
 			Console.WriteLine ("ActivityManager: START " + intent);
+			Starting?.Invoke (intent);
 		}
 
 		internal static void Finish (Activity activity) => Finishing?.Invoke (activity);

@@ -18,10 +18,7 @@ namespace Android.App
 		{
 			Cancel (operation);
 			Console.WriteLine ("AlarmManager: set " + operation.Intent + " in " + (triggerAtMillis - SystemClock.ElapsedRealtime ()) + " ms");
-			Looper.MainLooper?.Enqueue (() => {
-				var receiver = (BroadcastReceiver) Activator.CreateInstance (operation.Intent.Component);
-				receiver.OnReceive (Application.Context, operation.Intent);
-			}, triggerAtMillis, operation);
+			Looper.MainLooper?.Enqueue (operation.Send, triggerAtMillis, operation);
 		}
 
 		public void Cancel (PendingIntent operation) => Looper.MainLooper?.Remove (operation);

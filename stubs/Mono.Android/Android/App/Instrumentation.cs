@@ -12,6 +12,8 @@ namespace Android.App
 
 		public void CallActivityOnResume (Activity activity) => activity.OnResume ();
 
+		public void CallActivityOnNewIntent (Activity activity, Android.Content.Intent intent) => activity.OnNewIntent (intent);
+
 		public void CallActivityOnPause (Activity activity) => activity.OnPause ();
 
 		public void CallActivityOnStop (Activity activity) => activity.OnStop ();

@@ -139,6 +139,20 @@ namespace Android.App
 		public static PendingIntent GetBroadcast (Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent (true, requestCode, intent, flags);
 
 		/// <summary>
+		/// Performs the operation, as the system does when an alarm goes off or a notification is
+		/// tapped: starts the activity or delivers the broadcast to a new receiver.
+		/// </summary>
+		public void Send ()
+		{
+			if (!broadcast) {
+				ActivityThread.StartActivity (Intent);
+				return;
+			}
+			var receiver = (BroadcastReceiver) Activator.CreateInstance (Intent.Component);
+			receiver.OnReceive (Application.Context, Intent);
+		}
+
+		/// <summary>
 		/// Two pending intents are the same when they are of one kind and request code and their
 		/// intents target the same component with the same action.
 		/// </summary>

@@ -80,6 +80,12 @@ namespace Android.OS
 			}
 		}
 
+		internal void Wake ()
+		{
+			lock (sync)
+				Monitor.PulseAll (sync);
+		}
+
 		internal void Remove (object token)
 		{
 			lock (sync)
