@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using Mahjong;
 using Mahjong.GameModel;
@@ -277,6 +278,7 @@ namespace Game.Tests
             app.OnMain(() => review.ButtonSelected(ReviewDialog.ButtonIndexes.RATE_BUTTON));
             Assert.False(review.Visible);
             Assert.True(app.OnMain(() => Settings.HasUserReviewGameYet));
+            Assert.Equal("market://details?id=com.example.mahjong", app.Host.StartedActivities.Last().Data.ToString());
 
             NewSession(4);
             app.RunFrames(5);
