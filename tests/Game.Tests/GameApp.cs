@@ -5,6 +5,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using Android.OS;
@@ -157,5 +158,29 @@ namespace Game.Tests
 			if (failure != null)
 				ExceptionDispatchInfo.Capture (failure).Throw ();
 		}
+	}
+
+	/// <summary>
+	/// Reads the game's non-public state, as the tests check it.
+	/// </summary>
+	static class Internals
+	{
+		/// <summary>
+		/// The value of an instance field declared on the object's type or one of its bases.
+		/// </summary>
+		public static T Field<T> (object o, string name)
+		{
+			for (Type t = o.GetType (); t != null; t = t.BaseType) {
+				FieldInfo f = t.GetField (name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+				if (f != null)
+					return (T) f.GetValue (o);
+			}
+			throw new MissingFieldException (o.GetType ().Name, name);
+		}
+
+		/// <summary>
+		/// The dialog open over a screen, if any.
+		/// </summary>
+		public static Salad.SaladGameComponent Child (Salad.SaladGameComponent c) => Field<Salad.SaladGameComponent> (c, "ActiveChild");
 	}
 }

@@ -10,6 +10,7 @@ using Mahjong.Utils;
 using Microsoft.Xna.Framework.Input;
 using Salad;
 using Xunit;
+using static Game.Tests.Internals;
 
 namespace Game.Tests
 {
@@ -19,18 +20,6 @@ namespace Game.Tests
     /// </summary>
     public class ModelTests
     {
-        static T Field<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-                if (f != null)
-                    return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
-        static SaladGameComponent Child(SaladGameComponent c) => Field<SaladGameComponent>(c, "ActiveChild");
         static AppSettings Settings => AppSettingsManager.AppSettings;
 
         static GameModelUI StartLevel(GameApp app, LevelDifficulty difficulty, int id)

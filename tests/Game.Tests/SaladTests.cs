@@ -10,6 +10,7 @@ using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input.Touch;
 using Salad;
 using Xunit;
+using static Game.Tests.Internals;
 
 namespace Game.Tests
 {
@@ -20,9 +21,6 @@ namespace Game.Tests
 	public class SaladTests
 	{
 		static GameApp Start () => GameApp.Start (null, a => a.LogPercent = 0);
-
-		static T Field<T> (object o, string name) =>
-			(T) typeof (SaladGameComponent).GetField (name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue (o);
 
 		[GameFact]
 		public void Assets_PreLoadFirstThenTheListInOrderWithCallbacksInPlaceAndDemandOnlyOnRequest ()

@@ -7,6 +7,7 @@ using Mahjong.Screens;
 using Salad;
 using Salad.Billing;
 using Xunit;
+using static Game.Tests.Internals;
 
 namespace Game.Tests
 {
@@ -16,19 +17,6 @@ namespace Game.Tests
     /// </summary>
     public class ScreensTests
     {
-        static T Field<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-                if (f != null)
-                    return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
-        static SaladGameComponent Child(SaladGameComponent c) => Field<SaladGameComponent>(c, "ActiveChild");
-
         static AppSettings Settings => AppSettingsManager.AppSettings;
 
         static GameModelUI GameModel(GameApp app) => (GameModelUI)app.Game["gameModel"];

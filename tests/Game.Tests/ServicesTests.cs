@@ -14,6 +14,7 @@ using Salad;
 using Salad.Advertising.AdMobMediation;
 using Salad.Billing;
 using Xunit;
+using static Game.Tests.Internals;
 using static Salad.AppConstants.Video;
 using R = MahjongAndroid.Resource.String;
 
@@ -25,11 +26,6 @@ namespace Game.Tests
     /// </summary>
     public class ServicesTests
     {
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
-        }
-
         static AppSettings Settings => AppSettingsManager.AppSettings;
 
         static string[] LogSince(int from) => ServiceLog.Lines.Skip(from).ToArray();

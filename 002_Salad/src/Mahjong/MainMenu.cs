@@ -1808,7 +1808,7 @@ namespace Mahjong
             }
         }
 
-        private static ThemeManager.Theme[] GetOrderedThemes()
+        internal static ThemeManager.Theme[] GetOrderedThemes()
         {
             return new ThemeManager.Theme[]
             {

@@ -53,15 +53,7 @@ namespace Mahjong.Screens
         /// <summary>
         /// Same order as the badges under the level buttons of the main menu, cheapest first.
         /// </summary>
-        private static readonly ThemeManager.Theme[] Themes =
-        {
-            ThemeManager.Theme.Traditional,
-            ThemeManager.Theme.Animals,
-            ThemeManager.Theme.Food,
-            ThemeManager.Theme.Winter,
-            ThemeManager.Theme.Candy,
-            ThemeManager.Theme.Jewels
-        };
+        private static readonly ThemeManager.Theme[] Themes = MainMenu.GetOrderedThemes();
 
         private static readonly string[] ThemeNames = { "traditional", "animals", "food", "winter", "candy", "jewels" };
 
