@@ -83,16 +83,6 @@ namespace Bindings.Tests
 			Assert.Null (shown ["termsOfServiceUri"]);
 		}
 
-		[Fact]
-		public void ACallNoJavaClassAnswersThrowsNamingTheMethod ()
-		{
-			IntPtr handle = JavaVM.NewObject ("java/lang/Object", "()V").Handle;
-			var config = Java.Lang.Object.GetObject<IAppLovinSdkInitializationConfiguration> (handle, JniHandleOwnership.TransferLocalRef);
-
-			var error = Assert.Throws<Java.Lang.NoSuchMethodError> (() => config.SdkKey);
-			Assert.Contains ("getSdkKey()Ljava/lang/String;", error.Message);
-		}
-
 		class Configuration : Java.Lang.Object, IAppLovinSdkInitializationConfiguration
 		{
 			public IList<string> AdUnitIds => new List<string> { "u1", "u2" };

@@ -1,6 +1,6 @@
-// The harness of the game tests (see helpers/HARNESS.md): starts the game as Android does, through
-// the Android host on a main thread, and runs test code on that thread between frames. All runs
-// share one main thread, since MonoGame keeps to the thread that first used it.
+// The harness of the game tests: starts the game as Android does, through the Android host on a
+// main thread, and runs test code on that thread between frames. All runs share one main thread,
+// since MonoGame keeps to the thread that first used it.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

@@ -96,13 +96,13 @@ namespace Game.Tests
         static readonly Dictionary<Keys, int> SdlKeys = new Dictionary<Keys, int>
         {
             [Keys.Right] = 0x4000004F, [Keys.Left] = 0x40000050, [Keys.Down] = 0x40000051, [Keys.Up] = 0x40000052,
-            [Keys.Space] = ' ', [Keys.Enter] = '\r', [Keys.H] = 'h', [Keys.R] = 'r', [Keys.Z] = 'z',
+            [Keys.Space] = ' ', [Keys.Enter] = '\r', [Keys.Escape] = 0x1B, [Keys.H] = 'h', [Keys.R] = 'r', [Keys.Z] = 'z',
         };
 
         /// <summary>
         /// A key pressed and released on the game's window, through SDL's event queue.
         /// </summary>
-        static void Press(GameApp app, Keys key)
+        internal static void Press(GameApp app, Keys key)
         {
             // A slow frame runs several updates: each change is awaited so no update misses it.
             var e = new SdlKeyEvent { Type = 0x300, State = 1, Sym = SdlKeys[key] };
@@ -258,33 +258,49 @@ namespace Game.Tests
         }
 
         [GameFact]
-        public void End_OutOfMovesWithNoShufflesEndsInGameOver()
+        public void End_OutOfMovesWithNoShufflesEndsInGameOverOnceThenReplayOrMenu()
         {
             using var app = GameApp.Start();
             var gm = StartLevel(app, LevelDifficulty.Easy, 0);
-            Pair<Point3d, Point3d> last = null;
-            app.OnMain(() =>
+            GameOverDialog LoseTheLevel()
             {
-                Settings.PlayerInfo.Shuffles = 0;
-                // After one match only tiles of distinct faces are left.
-                last = gm.Board.GetValidMovesList()[0];
-                int face = 0;
-                foreach (var p in gm.Board.GetTilesDictionary().Keys.Where(p => p != last.First && p != last.Second))
+                Pair<Point3d, Point3d> last = null;
+                app.OnMain(() =>
                 {
-                    gm.Board.SetTile(new Tile { Type = (TileType)(face / 9), SecondaryType = (SecondaryTileType)(face % 9) }, p);
-                    face++;
-                }
-            });
-            Pick(app, gm, last.First, last.Second);
+                    Settings.PlayerInfo.Shuffles = 0;
+                    // After one match only tiles of distinct faces are left.
+                    last = gm.Board.GetValidMovesList()[0];
+                    int face = 0;
+                    foreach (var p in gm.Board.GetTilesDictionary().Keys.Where(p => p != last.First && p != last.Second))
+                    {
+                        gm.Board.SetTile(new Tile { Type = (TileType)(face / 9), SecondaryType = (SecondaryTileType)(face % 9) }, p);
+                        face++;
+                    }
+                });
+                Pick(app, gm, last.First, last.Second);
 
-            // Three seconds on, a video for shuffles is offered (or, with no video, shuffles for sale): no.
-            SaladGameComponent offer = null;
-            app.WaitUntil(() => (offer = Child(gm)) is ShowAdsDialog || offer is ConfirmDialog);
-            app.OnMain(() => offer.ButtonSelected(offer is ShowAdsDialog ads ? ads.NO_BUTTON : ConfirmDialog.ButtonIndexes.NO_BUTTON));
-            app.WaitUntil(() => Child(gm) is GameOverDialog);
+                // Three seconds on, a video for shuffles is offered (or, with no video, shuffles for sale): no.
+                SaladGameComponent offer = null;
+                app.WaitUntil(() => (offer = Child(gm)) is ShowAdsDialog || offer is ConfirmDialog);
+                int from = GooglePlay.ServiceLog.Lines.Length;
+                app.OnMain(() => offer.ButtonSelected(offer is ShowAdsDialog ads ? ads.NO_BUTTON : ConfirmDialog.ButtonIndexes.NO_BUTTON));
+                app.WaitUntil(() => Child(gm) is GameOverDialog);
+                app.RunFrames(30);
+                Assert.Single(GooglePlay.ServiceLog.Lines.Skip(from), l => l.StartsWith("Ads: showed interstitial"));
+                Assert.True(gm.GameOver && !gm.IsGameWin());
+                return (GameOverDialog)Child(gm);
+            }
 
-            Assert.True(gm.GameOver && !gm.IsGameWin());
+            var dialog = LoseTheLevel();
             Assert.Equal(1, app.OnMain(() => StatsManager.GetStat(LevelDifficulty.Easy, 0).GamesLoose));
+            app.OnMain(() => dialog.ButtonSelected(dialog.RESTART_BUTTON));
+            app.RunFrames(5);
+            Assert.Null(app.OnMain(() => Child(gm)));
+            Assert.False(gm.GameOver);
+
+            dialog = LoseTheLevel();
+            app.OnMain(() => dialog.ButtonSelected(dialog.MAIN_MENU_BUTTON));
+            app.WaitUntil(() => app.Game["mainMenu"].Visible && !app.Game.IsTransitioning);
         }
 
         [GameFact]

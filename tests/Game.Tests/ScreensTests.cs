@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using Mahjong;
@@ -245,32 +246,112 @@ namespace Game.Tests
         }
 
         [GameFact]
-        public void ReviewDialog_AsksOnTheMarkedSessionsUntilRated()
+        public void Help_ShowsTheCopiedPageFromTheMenuAndBackOrCloseHidesIt()
         {
             using var app = GameApp.Start();
             var menu = OpenMainMenu(app);
-            var review = menu._reviewDialog;
-            void NewSession(int previousSessions) => app.OnMain(() =>
+            var help = Field<GameButtonWithCallback>(menu, "_buttonGiftInstructions");
+            var page = Field<Android.Webkit.WebView>(SaladGame.PlatformHelper, "instructionsView");
+            bool Shown()
             {
-                Settings.SessionCounterNumSessions = previousSessions;
+                bool? shown = null;
+                app.OnMain(() => SaladGame.PlatformHelper.InstructionsVisible(v => shown = v));
+                app.WaitUntil(() => shown.HasValue);
+                return shown.Value;
+            }
+
+            for (int i = 0; i < 2; i++)
+            {
+                app.OnMain(() => help.OnClick());
+                app.WaitUntil(() => menu._instructions.Visible);
+                Assert.True(Shown());
+                Assert.Equal("file://" + Path.Combine(app.DataDir, "external-cache", "instructions.html"), page.Url);
+                Assert.True(File.Exists(page.Url.Substring("file://".Length)));
+
+                if (i == 0)
+                    ModelTests.Press(app, Microsoft.Xna.Framework.Input.Keys.Escape);
+                else
+                    app.OnMain(() => menu._instructions.ButtonSelected(0));
+                Assert.False(Shown());
+                app.WaitUntil(() => Child(menu) == null);
+            }
+        }
+
+        [GameFact]
+        public void ReviewDialog_AsksOnTheThirdColdStartUntilRated()
+        {
+            string dataDir;
+            void NextStartIsSession(GameApp app, int session) => app.OnMain(() =>
+            {
+                Settings.SessionCounterNumSessions = session - 1;
                 Settings.SessionCounterLastSessionStart = DateTime.Now.AddDays(-1);
-                SessionCounter.CheckForNewSession();
             });
+            using (var app = GameApp.Start())
+            {
+                dataDir = app.DataDir;
+                var menu = OpenMainMenu(app);
+                app.OnMain(() => Settings.PlayTutorial = false);
+                // Only the marked sessions ask.
+                NextStartIsSession(app, 4);
+                app.OnMain(SessionCounter.CheckForNewSession);
+                app.RunFrames(5);
+                Assert.False(menu._reviewDialog.Visible);
+                NextStartIsSession(app, 3);
+            }
+            using (var app = GameApp.Start(dataDir))
+            {
+                var review = ((MainMenu)app.Game["mainMenu"])._reviewDialog;
+                app.WaitUntil(() => review.Visible);
+                app.OnMain(() => review.ButtonSelected(ReviewDialog.ButtonIndexes.RATE_BUTTON));
+                Assert.False(review.Visible);
+                Assert.True(app.OnMain(() => Settings.HasUserReviewGameYet));
+                Assert.Equal("market://details?id=com.example.mahjong", app.Host.StartedActivities.Last().Data.ToString());
+                NextStartIsSession(app, 5);
+            }
+            using (var app = GameApp.Start(dataDir))
+            {
+                var menu = (MainMenu)app.Game["mainMenu"];
+                app.WaitUntil(() => menu.Visible && !app.Game.IsTransitioning);
+                app.RunFrames(5);
+                Assert.Equal(5, app.OnMain(() => Settings.SessionCounterNumSessions));
+                Assert.False(menu._reviewDialog.Visible);
+            }
+        }
 
-            NewSession(3);
-            app.RunFrames(5);
-            Assert.False(review.Visible);
-
-            NewSession(2);
-            app.WaitUntil(() => review.Visible);
-            app.OnMain(() => review.ButtonSelected(ReviewDialog.ButtonIndexes.RATE_BUTTON));
-            Assert.False(review.Visible);
-            Assert.True(app.OnMain(() => Settings.HasUserReviewGameYet));
-            Assert.Equal("market://details?id=com.example.mahjong", app.Host.StartedActivities.Last().Data.ToString());
-
-            NewSession(4);
-            app.RunFrames(5);
-            Assert.False(review.Visible);
+        [GameFact]
+        public void DailyPuzzle_ResumedAfterARestartAndWonEndsInTheDailyWinDialog()
+        {
+            string dataDir;
+            using (var app = GameApp.Start())
+            {
+                dataDir = app.DataDir;
+                var menu = OpenMainMenu(app);
+                app.OnMain(menu.StartNewDailyGame);
+                // The tutorial's game is in progress: a new game is confirmed first.
+                app.OnMain(() => Child(menu).ButtonSelected(ConfirmDialog.ButtonIndexes.OK_BUTTON));
+                app.OnMain(() => menu._themeDialog.ButtonSelected(ThemeDialog.ButtonIndexes.FIRST_THEME_BUTTON));
+                var gm = GameModel(app);
+                app.WaitUntil(() => gm.Visible && !app.Game.IsTransitioning && gm.BoardState == BoardState.Idle);
+                Assert.True(gm.IsDailyPuzzle);
+                app.OnMain(() =>
+                {
+                    var move = gm.Board.GetValidMovesList()[0];
+                    gm.firstSelectedTile = move.First;
+                    gm.secondSelectedTile = move.Second;
+                });
+                app.WaitUntil(() => gm.GameInProgress);
+            }
+            using (var app = GameApp.Start(dataDir))
+            {
+                var gm = GameModel(app);
+                app.WaitUntil(() => gm.Visible && !app.Game.IsTransitioning && gm.BoardState == BoardState.Idle);
+                WinLevel(app);
+                app.WaitUntil(() => CollectRewards(gm) && Child(gm) is DailyWinDialog);
+                var level = app.OnMain(() => Settings.CurrentLevelStartingState);
+                Assert.StartsWith("Daily", level.CurrentLevelDificulty.ToString());
+                var stats = Field<Statistic>(Child(gm), "currentLevelStats");
+                Assert.Equal((1, 1), (stats.GamesStart, stats.GamesWin));
+            }
         }
     }
 }

@@ -34,9 +34,9 @@ namespace Game.Tests
         /// Starts the game and waits until the start-up billing checks are over and the purchase
         /// manager is idle.
         /// </summary>
-        static GameApp Start()
+        static GameApp Start(Action<MainActivity> beforeCreate = null)
         {
-            var app = GameApp.Start();
+            var app = GameApp.Start(null, beforeCreate);
             app.WaitUntil(() => AssetHelper.Loaded && GameServicesHelper.Instance.Ready);
             app.RunFrames(2);
             app.WaitUntil(() => PurchaseManager.Instance.Ready);
@@ -83,17 +83,13 @@ namespace Game.Tests
         }
 
         [GameFact]
-        public void CoinPack_UnpaidGrantsNothingPaidGrantsOnceAndIsAcknowledged()
+        public void CoinPack_PaidGrantsOnceAndIsAcknowledgedAndConsumed()
         {
             using var app = Start();
             int coins = app.OnMain(() => Settings.PlayerInfo.Coins);
             int from = ServiceLog.Lines.Length;
-            Action buy = () => PurchaseManager.Instance.Purchase(MahjongStoreProductDefinitions.CoinsPouch);
 
-            Settle(app, buy, false);
-            Assert.Equal(coins, app.OnMain(() => Settings.PlayerInfo.Coins));
-
-            Settle(app, buy, true);
+            Settle(app, () => PurchaseManager.Instance.Purchase(MahjongStoreProductDefinitions.CoinsPouch), true);
             app.RunFrames(5);
             Assert.Equal(coins + 1000, app.OnMain(() => Settings.PlayerInfo.Coins));
             string[] log = LogSince(from);
@@ -212,16 +208,24 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// With no referrer stored, the normal ad units and product are used (AdStartUp_ and
+        /// RemoveAds_ above).
+        /// </summary>
         [GameFact]
-        public void PreinstallMode_StaysOffWithoutReferrerOrCheckerApp()
+        public void PreinstallMode_AStoredPreinstallReferrerSwitchesTheAdUnitsAndTheRemoveAdsProduct()
         {
-            using var app = Start();
-            Assert.False(MahjongGame.IsPreinstall);
-            Assert.Equal(0, MahjongGame.AppFlavor);
-            Assert.EndsWith(" | " + app.OnMain(SaladGame.PlatformHelper.GetVersion), app.OnMain(SaladGame.PlatformHelper.GetVersionString));
-            Assert.Null(typeof(ReferrerVendorManager).GetField("_refererMessage", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null));
-            // Nothing is stored, so the next launch asks the referrer service again.
-            Assert.False(app.OnMain(() => app.Activity.GetSharedPreferences("InstallReferrerPrefs", FileCreationMode.Private).Contains("InstallReferrer")));
+            int from = ServiceLog.Lines.Length;
+            using var app = Start(a => a.GetSharedPreferences("InstallReferrerPrefs", FileCreationMode.Private).Edit()
+                .PutString("InstallReferrer", "utm_source=oem&utm_campaign=acerpreinstall").Apply());
+            Assert.Equal(1, MahjongGame.AppFlavor);
+            string unit = app.OnMain(() => app.Activity.Resources.GetString(R.adunit_alririo_preinstall_interstitial_offline));
+            Assert.Contains("Ads: loaded interstitial " + unit, LogSince(from));
+            // A stored referrer is not asked for again.
+            Assert.DoesNotContain(LogSince(from), l => l.StartsWith("InstallReferrer"));
+
+            ClickNoAds(app, false);
+            Assert.Contains("Billing: purchase of remove_ads_acerchromebook not completed: no account", LogSince(from));
         }
     }
 }

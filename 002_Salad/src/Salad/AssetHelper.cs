@@ -11,6 +11,7 @@ namespace Salad
     /// <summary>
     /// Loads the game's asset list: PreLoad entries at once for the loading screen, then Normal
     /// entries and callbacks in list order a few per frame, and Demand entries when asked for.
+    /// The platform's own assets load beside the list; loading ends when both are done.
     /// </summary>
     public static class AssetHelper
     {
@@ -18,6 +19,11 @@ namespace Salad
         private static List<Asset> _loadList = new List<Asset>();
         private static Dictionary<string, Asset> _byName = new Dictionary<string, Asset>();
         private static int _nextToLoad;
+
+        /// <summary>
+        /// Set by the platform's callback once its own assets (the instructions page) are loaded.
+        /// </summary>
+        private static volatile bool _platformAssetsLoaded;
 
         public static bool Loaded { get; private set; }
 
@@ -50,6 +56,7 @@ namespace Salad
             {
                 LoadAsset(_loadList[_nextToLoad++]);
             }
+            SaladGame.PlatformHelper.LoadPlatformSpecificAssetsAsync(() => _platformAssetsLoaded = true);
         }
 
         /// <summary>
@@ -68,7 +75,7 @@ namespace Salad
                 _nextToLoad++;
             } while (watch.Elapsed < budget);
 
-            Loaded = _nextToLoad >= _loadList.Count;
+            Loaded = _nextToLoad >= _loadList.Count && _platformAssetsLoaded;
         }
 
         /// <summary>

@@ -59,7 +59,6 @@ namespace Salad
 		private SaladGameComponent loadingScreen;
 		private SaladGameComponent currentScreen;
 		private SaladGameComponent nextScreen;
-		private bool componentsInitialized;
 
 		/// <summary>
 		/// Opacity of the fade colour over everything: rises while the old screen fades out, falls
@@ -229,6 +228,12 @@ namespace Salad
 			base.Initialize();
 
 			AssetHelper.LoadPreLoadAssets();
+			// Screens are built before the list loads, so what they register (the menu's session
+			// callback) is in place when loading the settings counts the session.
+			foreach (SaladGameComponent component in components.Values)
+			{
+				component.Initialize();
+			}
 			if (loadingScreen != null)
 			{
 				loadingScreen.Initialize();
@@ -268,15 +273,6 @@ namespace Salad
 			if (!AssetHelper.Loaded)
 			{
 				AssetHelper.LoadSome(LoadTimePerFrame);
-			}
-			// Screens are built once the whole list is loaded, settings included.
-			if (AssetHelper.Loaded && !componentsInitialized)
-			{
-				componentsInitialized = true;
-				foreach (SaladGameComponent component in components.Values)
-				{
-					component.Initialize();
-				}
 			}
 
 			Point size = new Point(GraphicsDevice.PresentationParameters.BackBufferWidth, GraphicsDevice.PresentationParameters.BackBufferHeight);

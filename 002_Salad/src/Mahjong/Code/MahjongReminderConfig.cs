@@ -61,8 +61,7 @@ namespace Mahjong.Code
 			var prefs = Context.GetSharedPreferences(PrefsName, FileCreationMode.Private);
 			List<int> msgs;
 			var str = prefs.GetString(PrefKey, null);
-			// DeserializeIntArray returns an empty list on parse failure, not null, so msgs[0]
-			// below would throw on a corrupt value.
+			// A missing or corrupt stored order (DeserializeIntArray returns null) starts a new one.
 			if (str == null || (msgs = DeserializeIntArray(str)) == null)
 			{
 				msgs = RandomizeMessages(-1, messages.Length);

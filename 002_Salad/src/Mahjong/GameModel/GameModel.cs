@@ -361,6 +361,7 @@ namespace Mahjong.GameModel
             dict["boardX"] = Board.XDimension;
             dict["boardY"] = Board.YDimension;
             dict["boardZ"] = Board.ZDimension;
+            dict["IsDailyPuzzle"] = IsDailyPuzzle;
             dict["Time"] = Time;
             dict["Score"] = Score;
             dict["Moves"] = Moves;

@@ -985,7 +985,7 @@ namespace Mahjong.GameModel
 				        }
 			        }
 		        }
-		        else if (IsGameLoose())
+		        else if (IsGameLoose() && ActiveChild == null)
 		        {
 			        ShowGameOverDialog();
 		        }

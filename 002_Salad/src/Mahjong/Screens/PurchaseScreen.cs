@@ -202,7 +202,6 @@ namespace Mahjong.Screens
                 return;
             }
 
-            SaladAnalytics.Instance.Custom.LogCustomEvent("PurchaseScreen", "Shuffles_" + pack.GetNumReceivedShuffles());
             pack.Consume();
         }
 

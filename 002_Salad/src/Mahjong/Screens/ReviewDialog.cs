@@ -58,14 +58,9 @@ namespace Mahjong.Screens
 
             if (button == ButtonIndexes.RATE_BUTTON)
             {
-                SaladAnalytics.Instance.Custom.LogCustomEvent("ReviewDialog", "Rate");
                 AppSettingsManager.AppSettings.HasUserReviewGameYet = true;
                 AppSettingsManager.SaveSettings();
                 SaladGame.PlatformHelper.Review();
-            }
-            else
-            {
-                SaladAnalytics.Instance.Custom.LogCustomEvent("ReviewDialog", "Later");
             }
         }
 

@@ -55,12 +55,24 @@ namespace Mahjong.Screens
         /// </summary>
         private static readonly ThemeManager.Theme[] Themes = MainMenu.GetOrderedThemes();
 
-        private static readonly string[] ThemeNames = { "traditional", "animals", "food", "winter", "candy", "jewels" };
-
         // The traditional picture is named "tranditional" in the content.
         private static readonly string[] ThemePictures = { "updated/theme/tranditional", "updated/theme/animals", "updated/theme/food", "updated/theme/winter", "updated/theme/candy", "updated/theme/jewels" };
 
-        private static readonly Badge[] Badges = Array.ConvertAll(ThemeNames, name => new Badge("updated/badges/badge_" + name, "updated/badges/badge_" + name + "_gray"));
+        private static readonly Badge[] Badges =
+        {
+            new Badge(MahjongGame.CommonAssets.BadgeTraditional, MahjongGame.CommonAssets.BadgeTraditionalGray),
+            new Badge(MahjongGame.CommonAssets.BadgeAnimals, MahjongGame.CommonAssets.BadgeAnimalsGray),
+            new Badge(MahjongGame.CommonAssets.BadgeFood, MahjongGame.CommonAssets.BadgeFoodGray),
+            new Badge(MahjongGame.CommonAssets.BadgeWinter, MahjongGame.CommonAssets.BadgeWinterGray),
+            new Badge(MahjongGame.CommonAssets.BadgeCandy, MahjongGame.CommonAssets.BadgeCandyGray),
+            new Badge(MahjongGame.CommonAssets.BadgeJewels, MahjongGame.CommonAssets.BadgeJewelsGray)
+        };
+
+        private static readonly string[] BigBadges =
+        {
+            MahjongGame.CommonAssets.BadgeBigTraditional, MahjongGame.CommonAssets.BadgeBigAnimals, MahjongGame.CommonAssets.BadgeBigFood,
+            MahjongGame.CommonAssets.BadgeBigWinter, MahjongGame.CommonAssets.BadgeBigCandy, MahjongGame.CommonAssets.BadgeBigJewels
+        };
 
         private const string TitleFontPath = "fonts/en-US/franklin_gothic_demi_cond_regular_49blue";
         private const string PriceFontPath = "fonts/en-US/franklin_gothic_demi_cond_regular49";
@@ -92,7 +104,7 @@ namespace Mahjong.Screens
 
         public static string GetBigBadgeFromTheme(ThemeManager.Theme theme)
         {
-            return "updated/badges/big/" + ThemeNames[GetThemeIndex(theme)];
+            return BigBadges[GetThemeIndex(theme)];
         }
 
         /// <summary>
@@ -200,7 +212,6 @@ namespace Mahjong.Screens
             AppSettingsManager.AppSettings.PlayerInfo.Coins -= SelectedThemePrice;
             AppSettingsManager.AppSettings.UnlockTheme(SelectedThemeButton);
             AppSettingsManager.SaveSettings();
-            SaladAnalytics.Instance.Custom.LogCustomEvent("ThemePurchased", SelectedThemeButton.ToString());
 
             StartLevel(SelectedThemeButton);
         }

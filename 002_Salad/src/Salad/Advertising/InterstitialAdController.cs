@@ -1,11 +1,11 @@
-using System;
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 
 namespace Salad.Advertising
 {
 	/// <summary>
-	/// Interstitial ads by zone, one showing at a time; the same pattern as NativeAdController.
+	/// Interstitial ad zones and their providers; the same pattern as NativeAdController. The game
+	/// shows its interstitials through AdMobMediation, so none shows from here.
 	/// </summary>
 	public class InterstitialAdController
 	{
@@ -22,8 +22,7 @@ namespace Salad.Advertising
 
 		public IProviderSelector ProviderSelector;
 
-		ShowAdTask _showInterstitialTask;
-		public bool ShowingInterstitialAd => _showInterstitialTask != null;
+		public bool ShowingInterstitialAd => false;
 
 		public void RegisterInterstitialAdProvider(int interstitialAdZoneId, AdProvider provider)
 		{
@@ -44,42 +43,10 @@ namespace Salad.Advertising
 				interstitialAdZone.Invalidate();
 		}
 
-		/// <summary>
-		/// Zones load while no ad shows; a finished ad is closed and dropped.
-		/// </summary>
 		public void Update(GameTime gameTime)
 		{
-			if (_showInterstitialTask != null)
-			{
-				if (_showInterstitialTask.Finished)
-				{
-					Logger.Log(this, "finished with: " + _showInterstitialTask.Result.ToString());
-					_showInterstitialTask.Close();
-					_showInterstitialTask = null;
-				}
-			}
-			else
-			{
-				foreach (var interstitialAdZone in _interstitialAdZones.Values)
-					interstitialAdZone.Update(gameTime);
-			}
-		}
-
-		public bool IsInterstitialAvailable(int interstitialAdZoneId)
-		{
-			if (!_interstitialAdZones.ContainsKey(interstitialAdZoneId) || _showInterstitialTask != null)
-				return false;
-
-			return _interstitialAdZones[interstitialAdZoneId].AdAvailable;
-		}
-
-		public void ShowInterstitial(int interstitialAdZoneId, Action<bool> onFinish = null, Action<bool> onClose = null)
-		{
-			if (IsInterstitialAvailable(interstitialAdZoneId))
-			{
-				_showInterstitialTask = new ShowAdTask(onFinish, onClose);
-				_interstitialAdZones[interstitialAdZoneId].Show(_showInterstitialTask);
-			}
+			foreach (var interstitialAdZone in _interstitialAdZones.Values)
+				interstitialAdZone.Update(gameTime);
 		}
 	}
 }

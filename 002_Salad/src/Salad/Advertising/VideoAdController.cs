@@ -1,11 +1,10 @@
-using System;
 using System.Collections.Generic;
-using Microsoft.Xna.Framework;
 
 namespace Salad.Advertising
 {
 	/// <summary>
-	/// Rewarded videos by zone, one showing at a time; the same pattern as NativeAdController.
+	/// Rewarded video zones and their providers; the same pattern as NativeAdController. The game
+	/// shows its videos through AdMobMediation, so none shows from here.
 	/// </summary>
 	public class VideoAdController
 	{
@@ -22,8 +21,7 @@ namespace Salad.Advertising
 
 		public IProviderSelector ProviderSelector;
 
-		ShowAdTask _showVideoTask;
-		public bool ShowingVideoAd => _showVideoTask != null;
+		public bool ShowingVideoAd => false;
 
 		public void RegisterVideoAdProvider(int videoAdZoneId, AdProvider provider)
 		{
@@ -35,42 +33,12 @@ namespace Salad.Advertising
 			_videoAdZones[videoAdZoneId].RegisterProvider(provider);
 		}
 
-		/// <summary>
-		/// Zones load while no video shows; a finished video is closed and dropped.
-		/// </summary>
-		public void Update(GameTime gameTime)
-		{
-			if (_showVideoTask != null)
-			{
-				if (_showVideoTask.Finished)
-				{
-					Logger.Log(this, "finished with: " + _showVideoTask.Result.ToString());
-					_showVideoTask.Close();
-					_showVideoTask = null;
-				}
-			}
-			else
-			{
-				foreach (var videoAdZone in _videoAdZones.Values)
-					videoAdZone.Update(gameTime);
-			}
-		}
-
 		public bool IsVideoAvailable(int videoAdZoneId)
 		{
-			if (!_videoAdZones.ContainsKey(videoAdZoneId) || _showVideoTask != null)
+			if (!_videoAdZones.ContainsKey(videoAdZoneId))
 				return false;
 
 			return _videoAdZones[videoAdZoneId].AdAvailable;
-		}
-
-		public void ShowVideo(int videoAdZoneId, Action<bool> onFinish = null, Action<bool> onClose = null)
-		{
-			if (IsVideoAvailable(videoAdZoneId))
-			{
-				_showVideoTask = new ShowAdTask(onFinish, onClose);
-				_videoAdZones[videoAdZoneId].Show(_showVideoTask);
-			}
 		}
 	}
 }
