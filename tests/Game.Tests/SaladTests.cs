@@ -70,11 +70,14 @@ namespace Game.Tests
 		{
 			using GameApp app = Start ();
 			app.WaitUntil (() => AssetHelper.Loaded);
-			int clicks = 0;
+			int clicks = 0, covered = 0;
 			var button = new GameButtonWithCallback (20, new GameButtonWithCallback.Callbacks (b => clicks++), GameButtonState.ClickableNormal,
 				new Vector2 (300, 300), "updated/buttonGreen", null, null, null, false, null, 1);
 			var buttons = new CallbackButtonManager ();
 			buttons.RegisterButton (button);
+			// Registered later under the first: a release clicks only the first.
+			buttons.RegisterButton (new GameButtonWithCallback (20, new GameButtonWithCallback.Callbacks (b => covered++), GameButtonState.ClickableNormal,
+				new Vector2 (310, 300), "updated/buttonGreen", null, null, null, false, null, 1));
 			void Touch (TouchLocationState state, float x, SaladGameComponent child = null) => app.OnMain (() =>
 				buttons.Update (app.Game, false, new TouchCollection (new [] { new TouchLocation (1, state, new Vector2 (x, 300)) }), child, Vector2.Zero));
 
@@ -91,6 +94,7 @@ namespace Game.Tests
 			Touch (TouchLocationState.Pressed, 300);
 			Touch (TouchLocationState.Released, 300, app.Game ["mainMenu"]);
 			Assert.Equal (1, clicks);
+			Assert.Equal (0, covered);
 		}
 
 		[GameFact]

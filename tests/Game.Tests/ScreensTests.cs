@@ -2,9 +2,12 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using GooglePlay;
 using Mahjong;
 using Mahjong.GameModel;
 using Mahjong.Screens;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Input.Touch;
 using Salad;
 using Salad.Billing;
 using Xunit;
@@ -171,6 +174,75 @@ namespace Game.Tests
             app.OnMain(() => counters.ButtonSelected(CurrencyControls.ButtonIndexes.COINS_BUTTON));
             Assert.True(store.Visible);
             Assert.True(app.OnMain(() => Field<bool>(store, "coinsTab")));
+        }
+
+        /// <summary>
+        /// Taps at the centres of the buttons, from the game's start: each does its own job only,
+        /// as the state after it tells: carousel page, open dialog and what it holds, sound, and
+        /// what reached billing, sign-in or the game.
+        /// </summary>
+        [GameFact]
+        public void Taps_FireOnlyTheButtonUnderThem()
+        {
+            using var app = GameApp.Start();
+            var menu = OpenMainMenu(app);
+            var gift = Field<DailyRewardDialog>(menu, "_dailyRewardDialog");
+            app.WaitUntil(() => GameServicesHelper.Instance.Ready && Field<GameButtonWithCallback>(menu, "_buttonNoAds").IsClickable);
+            MethodInfo addTouch = typeof(TouchPanel).GetMethod("AddEvent", BindingFlags.Static | BindingFlags.NonPublic, new[] { typeof(int), typeof(TouchLocationState), typeof(Vector2) });
+            int id = 0, from = 0;
+            string State() => app.OnMain(() =>
+            {
+                object tracker = Field<object>(menu, "_scrollingDialogItemPositionTracker");
+                var child = Child(menu);
+                var log = ServiceLog.Lines.Skip(from);
+                return string.Join(" ", new[] {
+                    Field<string>(tracker.GetType().GetProperty("CurrentLevelPack").GetValue(tracker), "DisplayName"),
+                    child?.GetType().Name,
+                    child is PurchaseScreen ? (Field<bool>(child, "coinsTab") ? "coins" : "shuffles") : null,
+                    child is NewGameConfirmDialog confirm ? confirm.Pair.First + " " + confirm.Pair.Second : null,
+                    Child(gift)?.GetType().Name,
+                    AppSettingsManager.SaladSettings.SFXEnabled ? null : "mute",
+                    log.Any(l => l.Contains("purchase of")) ? "billing" : null,
+                    log.Any(l => l.Contains("sign-in")) ? "sign-in" : null,
+                    app.Game.IsTransitioning ? "play" : null,
+                }.Where(s => s != null));
+            });
+            // The 800x480 window shows the 1600x960 layout at half size.
+            void Taps(params (float X, float Y, string State)[] taps)
+            {
+                foreach (var tap in taps)
+                {
+                    from = ServiceLog.Lines.Length;
+                    id++;
+                    foreach (var state in new[] { TouchLocationState.Pressed, TouchLocationState.Released })
+                    {
+                        app.OnMain(() => addTouch.Invoke(null, new object[] { id, state, new Vector2(tap.X, tap.Y) / 2 }));
+                        app.RunFrames(5);
+                    }
+                    Assert.Equal(tap.State, State());
+                }
+            }
+            string daily = app.OnMain(() => Settings.CurrentDailyPuzzleLevel + " " + Settings.CurrentPuzzleCounter);
+
+            // The menu opens on the tutorial's continue card; with that game in progress a level
+            // asks before starting. The coin "+", the store's close, No-Ads; Settings, its sound
+            // toggle, sign-in and close; the right arrow, a dot, a level and the dialog's close;
+            // a dot, the daily card and the dialog's close.
+            Taps((248, 40, "Continue PurchaseScreen coins"), (1330, 130, "Continue"), (1500, 650, "Continue billing"),
+                (1500, 860, "Continue SettingsScreen"), (800, 660, "Continue SettingsScreen mute"), (800, 400, "Continue SettingsScreen mute sign-in"), (1150, 139, "Continue mute"),
+                (1320, 520, "Daily puzzle mute"), (601, 875, "Easy mute"), (556, 350, "Easy NewGameConfirmDialog Easy 0 mute"), (1255, 157, "Easy mute"),
+                (544, 875, "Daily puzzle mute"), (800, 480, "Daily puzzle NewGameConfirmDialog " + daily + " mute"), (1255, 157, "Daily puzzle mute"));
+
+            // The daily gift: a tap between the boxes, then one on a box.
+            app.OnMain(() => Settings.LastDailyRewardGivenTime = DateTime.Now.AddDays(-1));
+            app.WaitUntil(() => gift.Visible);
+            Taps((805, 470, "Daily puzzle DailyRewardDialog mute"), (785, 645, "Daily puzzle DailyRewardDialog AutomaticRewardCollectDialog mute"));
+            app.WaitUntil(() => CollectRewards(gift) && Child(menu) == null);
+
+            // The left arrow back to the continue card and, once the carousel rests, the card.
+            Taps((280, 520, "Continue mute"));
+            app.WaitUntil(() => Field<GameButtonWithCallback>(menu, "_buttonContinue").Center.X == 800);
+            Taps((800, 480, "Continue mute play"));
         }
 
         [GameFact]

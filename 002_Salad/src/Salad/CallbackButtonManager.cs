@@ -10,6 +10,7 @@ namespace Salad
     /// <summary>
     /// Input and drawing for a screen's callback buttons. A press on a clickable button plays its
     /// sound; releasing the same touch over it clicks, unless the touch moved too far in between.
+    /// A released touch clicks one button only: the first registered of those it holds.
     /// While the screen has a child open the buttons take no input and show no hover.
     /// </summary>
     public class CallbackButtonManager
@@ -57,8 +58,9 @@ namespace Salad
                 }
                 else
                 {
+                    bool clicked = false;
                     // ToList: a click callback may register or unregister buttons.
-                    foreach (KeyValuePair<GameButtonWithCallback, TouchLocation> press in _pressed.Where(p => p.Value.Id == touch.Id).ToList())
+                    foreach (KeyValuePair<GameButtonWithCallback, TouchLocation> press in _pressed.Where(p => p.Value.Id == touch.Id).OrderBy(p => _buttons.IndexOf(p.Key)).ToList())
                     {
                         GameButtonWithCallback button = press.Key;
                         bool dragged = Vector2.Distance(press.Value.Position, touch.Position) > button.AllowClickIfTouchMovedLessThanThisAmountOfPixels;
@@ -66,8 +68,9 @@ namespace Salad
                         {
                             _pressed.Remove(button);
                         }
-                        if (!dragged && touch.State == TouchLocationState.Released && button.IsClickable && button.Contains(touch.Position))
+                        if (!clicked && !dragged && touch.State == TouchLocationState.Released && button.IsClickable && button.Contains(touch.Position))
                         {
+                            clicked = true;
                             button.OnClick();
                         }
                     }
