@@ -10,6 +10,8 @@ using System.Runtime.ExceptionServices;
 using System.Threading;
 using Android.OS;
 using AndroidHost;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Input.Touch;
 
 namespace Game.Tests
 {
@@ -182,5 +184,12 @@ namespace Game.Tests
 		/// The dialog open over a screen, if any.
 		/// </summary>
 		public static Salad.SaladGameComponent Child (Salad.SaladGameComponent c) => Field<Salad.SaladGameComponent> (c, "ActiveChild");
+
+		static readonly MethodInfo addTouch = typeof (TouchPanel).GetMethod ("AddEvent", BindingFlags.Static | BindingFlags.NonPublic, new [] { typeof (int), typeof (TouchLocationState), typeof (Vector2) });
+
+		/// <summary>
+		/// A touch event in window pixels, as the platform hands it to TouchPanel.
+		/// </summary>
+		public static void Touch (int id, TouchLocationState state, Vector2 position) => addTouch.Invoke (null, new object [] { id, state, position });
 	}
 }

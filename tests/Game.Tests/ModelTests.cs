@@ -37,7 +37,7 @@ namespace Game.Tests
         /// <summary>
         /// Two picks, as the touch or key handling leaves them for the next frame to match.
         /// </summary>
-        static void Pick(GameApp app, GameModelUI gm, Point3d first, Point3d second)
+        internal static void Pick(GameApp app, GameModelUI gm, Point3d first, Point3d second)
         {
             app.OnMain(() =>
             {

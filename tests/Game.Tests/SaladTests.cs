@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using Mahjong;
@@ -60,8 +59,7 @@ namespace Game.Tests
 			Assert.Equal (new Vector2 (-320, 0), mode.ScreenTopLeft);
 			Assert.Equal (new Vector2 (1280, 960), mode.ScreenBottomRight);
 
-			MethodInfo addTouch = typeof (TouchPanel).GetMethod ("AddEvent", BindingFlags.Static | BindingFlags.NonPublic, new [] { typeof (int), typeof (TouchLocationState), typeof (Vector2) });
-			app.OnMain (() => addTouch.Invoke (null, new object [] { 7, TouchLocationState.Pressed, new Vector2 (80, 100) }));
+			app.OnMain (() => Touch (7, TouchLocationState.Pressed, new Vector2 (80, 100)));
 			Assert.Equal (new Vector2 (-160, 200), app.OnMain (() => menu._dailyInfoDialog.GetTrueTouchState ().Single ().Position));
 		}
 

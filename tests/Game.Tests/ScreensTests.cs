@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using GooglePlay;
 using Mahjong;
 using Mahjong.GameModel;
@@ -188,7 +187,6 @@ namespace Game.Tests
             var menu = OpenMainMenu(app);
             var gift = Field<DailyRewardDialog>(menu, "_dailyRewardDialog");
             app.WaitUntil(() => GameServicesHelper.Instance.Ready && Field<GameButtonWithCallback>(menu, "_buttonNoAds").IsClickable);
-            MethodInfo addTouch = typeof(TouchPanel).GetMethod("AddEvent", BindingFlags.Static | BindingFlags.NonPublic, new[] { typeof(int), typeof(TouchLocationState), typeof(Vector2) });
             int id = 0, from = 0;
             string State() => app.OnMain(() =>
             {
@@ -216,7 +214,7 @@ namespace Game.Tests
                     id++;
                     foreach (var state in new[] { TouchLocationState.Pressed, TouchLocationState.Released })
                     {
-                        app.OnMain(() => addTouch.Invoke(null, new object[] { id, state, new Vector2(tap.X, tap.Y) / 2 }));
+                        app.OnMain(() => Touch(id, state, new Vector2(tap.X, tap.Y) / 2));
                         app.RunFrames(5);
                     }
                     Assert.Equal(tap.State, State());
@@ -405,13 +403,9 @@ namespace Game.Tests
                 var gm = GameModel(app);
                 app.WaitUntil(() => gm.Visible && !app.Game.IsTransitioning && gm.BoardState == BoardState.Idle);
                 Assert.True(gm.IsDailyPuzzle);
-                app.OnMain(() =>
-                {
-                    var move = gm.Board.GetValidMovesList()[0];
-                    gm.firstSelectedTile = move.First;
-                    gm.secondSelectedTile = move.Second;
-                });
-                app.WaitUntil(() => gm.GameInProgress);
+                var move = app.OnMain(() => gm.Board.GetValidMovesList()[0]);
+                ModelTests.Pick(app, gm, move.First, move.Second);
+                Assert.True(gm.GameInProgress);
             }
             using (var app = GameApp.Start(dataDir))
             {
