@@ -176,9 +176,9 @@ namespace Mahjong.GameModel
         public void Draw(SpriteBatch batch)
         {
             // The origin is half the source size, so Position marks the sprite's centre. The
-            // Height and Width arguments are in reverse order, which has no effect only for square
-            // frames.
-            batch.Draw(AssetHelper.GetTexture(Texture), Position, SourceRectangle, Color.White, 0, new Vector2(SourceRectangle.Height,SourceRectangle.Width)/2, Scale, SpriteEffects.None, 0);
+            // Width gives the x offset and the Height gives the y offset, so any frame shape
+            // is centred.
+            batch.Draw(AssetHelper.GetTexture(Texture), Position, SourceRectangle, Color.White, 0, new Vector2(SourceRectangle.Width,SourceRectangle.Height)/2, Scale, SpriteEffects.None, 0);
         }
     }
 
