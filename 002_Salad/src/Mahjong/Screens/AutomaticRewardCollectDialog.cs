@@ -193,6 +193,10 @@ namespace Mahjong.Screens
                     OnUserCollectedRewardCallbackSingleShot(currentMessage.imageMode);
                     OnUserCollectedRewardCallbackSingleShot = null;
                 }
+                if (currentMessage.callback != null)
+                {
+                    currentMessage.callback();
+                }
             }
             else
             {
