@@ -16,6 +16,7 @@ namespace Salad
     {
         Activity mainActivity;
         AlertDialog.Builder builder;
+        AlertDialog alertDialog;
         List<EditText> inputEditTexts;
         List<Tuple<string, bool, string>> inputLabels;
 
@@ -38,6 +39,8 @@ namespace Salad
             if (visible)
             {
                 visible = false;
+                alertDialog?.Dismiss();
+                alertDialog = null;
             }
         }
 
@@ -113,7 +116,7 @@ namespace Salad
                 }
                 builder.SetView(mainLayout);
 
-                builder.Show();
+                alertDialog = builder.Show();
                 this.visible = true;
             }
         }

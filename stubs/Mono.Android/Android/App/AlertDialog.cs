@@ -1,5 +1,5 @@
 // Stand-in for Mono.Android's Android.App.AlertDialog: a dialog that stays open, as no one taps it
-// on this machine; its title, view and buttons are kept, and showing it is logged.
+// on this machine; its title, view and buttons are kept, and showing and dismissing it are logged.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,6 +14,11 @@ namespace Android.App
 		internal bool Cancelable = true;
 		internal View View;
 		internal readonly Dictionary<DialogButtonType, (string Text, EventHandler<DialogClickEventArgs> Handler)> Buttons = new Dictionary<DialogButtonType, (string, EventHandler<DialogClickEventArgs>)> ();
+
+		public void Dismiss ()
+		{
+			Console.WriteLine ("AlertDialog: " + Title + " dismissed");
+		}
 
 		public class Builder : Java.Lang.Object
 		{
