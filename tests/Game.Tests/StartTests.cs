@@ -39,6 +39,16 @@ namespace Game.Tests
 		}
 
 		[GameFact]
+		public void LaunchEndsItsLoadingWhenTheHelpPageCannotBeCopied ()
+		{
+			string dataDir = Directory.CreateTempSubdirectory ("game-tests-").FullName;
+			// A folder where the cache's version file belongs makes the copy fail.
+			Directory.CreateDirectory (Path.Combine (dataDir, "external-cache", "ver"));
+			using GameApp app = Start (dataDir);
+			app.WaitUntil (() => AssetHelper.Loaded);
+		}
+
+		[GameFact]
 		public void ClosingTheWindowPausesStopsAndDestroysTheActivityAndSavesTheGame ()
 		{
 			var calls = new Recorder ();

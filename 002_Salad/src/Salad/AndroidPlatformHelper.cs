@@ -379,9 +379,10 @@ namespace Salad
         }
         catch (Exception e)
         {
-          // After a failure the callback is not called, so the finished callback of the load never
-          // runs.
+          // After a failure the error is logged and the callback is still called, so the load can
+          // finish.
           SaladEventLogger.Log("CopyInstructionsFiles", "CopyInstructionsFiles failed: " + e.ToString() + " ### ", true);
+          finishedCopyingInstructionFiles_CalledFromUiThread();
         }
       });
     }
@@ -451,7 +452,11 @@ namespace Salad
 
       public override bool ShouldOverrideUrlLoading(WebView view, IWebResourceRequest request)
       {
-        string url = request.Url.ToString();
+        return ShouldOverrideUrlLoading(view, request.Url.ToString());
+      }
+
+      public override bool ShouldOverrideUrlLoading(WebView view, string url)
+      {
 
         // Returning true stops the WebView from navigating, because the app handles these links
         // itself.

@@ -79,6 +79,8 @@ namespace Android.Webkit
 		public virtual void OnPageFinished (WebView view, string url) { }
 
 		public virtual bool ShouldOverrideUrlLoading (WebView view, IWebResourceRequest request) => false;
+
+		public virtual bool ShouldOverrideUrlLoading (WebView view, string url) => false;
 	}
 
 	public class WebChromeClient : Java.Lang.Object
