@@ -331,6 +331,12 @@ namespace Android.Gms.Games
 
 			public PendingResult CommitAndClose (GoogleApiClient client, ISnapshot snapshot, ISnapshotMetadataChange metadataChange) => new PendingResult (this);
 
+			public void DiscardAndClose (GoogleApiClient client, ISnapshot snapshot)
+			{
+			}
+
+			public PendingResult ResolveConflict (GoogleApiClient client, string conflictId, ISnapshot snapshot) => new PendingResult (this);
+
 			public IPlayer GetCurrentPlayer (GoogleApiClient client) => null;
 
 			public Statuses Status { get; } = new Statuses (ConnectionResult.SignInRequired, "SIGN_IN_REQUIRED");
@@ -369,6 +375,8 @@ namespace Android.Gms.Games.Snapshot
 	{
 		PendingResult Open (GoogleApiClient client, string fileName, bool createIfNotFound);
 		PendingResult CommitAndClose (GoogleApiClient client, ISnapshot snapshot, ISnapshotMetadataChange metadataChange);
+		void DiscardAndClose (GoogleApiClient client, ISnapshot snapshot);
+		PendingResult ResolveConflict (GoogleApiClient client, string conflictId, ISnapshot snapshot);
 	}
 
 	public interface ISnapshotsOpenSnapshotResult : IResult

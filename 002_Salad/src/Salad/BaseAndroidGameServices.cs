@@ -119,7 +119,9 @@ namespace Salad
                 var snapshotResult = await OpenSnapshotAsync(SaveFileName);
                 if (snapshotResult?.Snapshot?.SnapshotContents != null)
                 {
-                    return snapshotResult.Snapshot.SnapshotContents.ReadFully();
+                    var bytes = snapshotResult.Snapshot.SnapshotContents.ReadFully();
+                    GamesClass.Snapshots.DiscardAndClose(_googleApiClient, snapshotResult.Snapshot);
+                    return bytes;
                 }
                 else
                 {
@@ -150,10 +152,21 @@ namespace Salad
                     }
                     else if (result.Status.StatusCode == GamesStatusCodes.StatusSnapshotConflict)
                     {
-                        // A conflict is settled locally and handed back as a success with the
-                        // chosen snapshot.
+                        // A conflict is settled with the service using the chosen snapshot, and
+                        // the resolved open result is handed back.
                         var resolutionResult = HandleConflict(result);
-                        tcs.SetResult(resolutionResult);
+                        GamesClass.Snapshots.ResolveConflict(_googleApiClient, result.ConflictId, resolutionResult.Snapshot)
+                            .SetResultCallback<ISnapshotsOpenSnapshotResult>(resolved =>
+                            {
+                                if (resolved.Status.IsSuccess)
+                                {
+                                    tcs.SetResult(resolved);
+                                }
+                                else
+                                {
+                                    tcs.SetException(new System.Exception(resolved.Status.StatusMessage));
+                                }
+                            });
                     }
                     else
                     {
