@@ -98,6 +98,8 @@ namespace Salad
                 // runs.
                 Looper.Prepare();
                 Android.Widget.Toast.MakeText(_crashReporterAppActivity, text, ToastLength.Long).Show();
+                var looper = Looper.MyLooper();
+                new Handler(looper).PostDelayed(() => looper.Quit(), 3000);
                 Looper.Loop();
                 Java.Lang.Thread.Sleep(3000);
             }
