@@ -32,11 +32,11 @@ namespace Salad
 
             float rise = end.Y - start.Y;
             float run = -(end.X - start.X);
-            // For a horizontal line rise is zero, so slope is infinite and the offset vector after
-            // Normalize may not be finite.
+            // For a horizontal line rise is zero, so slope is infinite and the offset vector is
+            // taken straight along Y instead.
             float slope = run / rise;
 
-            Vector2 slopeVec = new Vector2(1.0f, slope);
+            Vector2 slopeVec = rise != 0 ? new Vector2(1.0f, slope) : new Vector2(0.0f, run < 0 ? -1.0f : 1.0f);
             slopeVec.Normalize();
             // Half the width perpendicular to the line, used to shift the start so the band is
             // centred on the line.
