@@ -112,7 +112,7 @@ namespace Salad
             // OneShot lets the tap intent be used once; Immutable is required for pending intents
             // on newer Android versions.
             var pendingIntent = PendingIntent.GetActivity(_context, 0, _intent,
-                PendingIntentFlags.OneShot | PendingIntentFlags.Immutable);
+                PendingIntentFlags.OneShot | PendingIntentFlags.Immutable | PendingIntentFlags.UpdateCurrent);
 
             var notification = _builder
                 .SetAutoCancel(true)
