@@ -121,6 +121,10 @@ namespace Game.Tests
 				Assert.Equal ("7", app.Host.StartedActivities.Last ().GetStringExtra ("reEngagementId"));
 				app.WaitUntil (() => console.ToString ().Contains ("OnDataReceivedFromPushNotification"));
 				Assert.Contains ("Refreshed token: token-2", console.ToString ());
+
+				// A message that brings its own title and body shows them.
+				FirebaseMessaging.Deliver (new RemoteMessage.Builder ("game").AddData ("title", "Daily puzzle").AddData ("body", "A new puzzle is ready.").Build ());
+				Assert.Equal (("Daily puzzle", "A new puzzle is ready."), app.Host.Notifications [0]);
 			} finally {
 				Console.SetOut (output);
 			}

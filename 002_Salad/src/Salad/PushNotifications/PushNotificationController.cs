@@ -183,8 +183,8 @@ namespace Salad.PushNotifications
                     
                 helper
                     .SetIcon(Icon)
-                    .SetTitle("title")
-                    .SetContent("body")
+                    .SetTitle(data.ContainsKey("title") ? data["title"] : "title")
+                    .SetContent(data.ContainsKey("body") ? data["body"] : "body")
                     .Notify();
 
                 Log.Verbose(Tag, "LORVIVIOFirebaseMessageReceiver::SendNotification 2");
