@@ -4,7 +4,7 @@ namespace Salad
 {
     public class SaladAnalyticsMessageEnqueuer
     {
-        private object _lock = new object();
+        private static object _lock = new object();
         /// <summary>
         /// Static: every instance shares this list.
         /// </summary>
