@@ -90,7 +90,7 @@ namespace Salad
             }
             else
             {
-                return obj[key]?.ToString();
+                return obj[key] == null || obj[key].Type == JTokenType.Null ? null : obj[key].ToString();
             }
         }
 
