@@ -45,13 +45,13 @@ namespace Salad
 		/// Coins count that is held by the player
 		/// </summary>
 		[DataMember]
-		private int coins = 750;
+		private int coins = AppConstants.Currency.InitialCoins;
 
 		/// <summary>
 		/// Count of the shuffles that are held by the player
 		/// </summary>
 		[DataMember]
-		private int shuffles = 3;
+		private int shuffles = AppConstants.Currency.InitialShuffles;
 
 		/// <summary>
 		/// Coins count that is held by the player

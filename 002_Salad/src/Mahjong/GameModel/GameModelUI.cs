@@ -200,7 +200,7 @@ namespace Mahjong.GameModel
 				else
 				{
 					DateTime now = DateTime.Now;
-					isUserInactiveForLongerPeriod = (now - lastTimeOfChange).Seconds > 15;
+					isUserInactiveForLongerPeriod = (now - lastTimeOfChange).Seconds > AppConstants.Game.UserIdleTimeBeforeWeHighlightHintSeconds;
 					if (isUserInactiveForLongerPeriod && triggerGlowOnInactivity)
 					{
 						lastTimeOfChange = now;
@@ -219,7 +219,7 @@ namespace Mahjong.GameModel
 			public DateTime TriggerTime = DateTime.Now;
 		}
 
-		private int NumHints = 3;
+		private int NumHints = AppConstants.Game.NumHints;
 
 		/// <summary>
 		/// Scaled pixel size of the full grid. Grid units are half tiles, so this is twice the
@@ -407,7 +407,7 @@ namespace Mahjong.GameModel
 			InitStartEffect();
 			PrepareDrawList();
 			CalculateBestStartFitScale();
-			NumHints = 3;
+			NumHints = AppConstants.Game.NumHints;
 			// Captures the fitted scale and centring after CalculateBestStartFitScale, so they
 			// reflect the new board.
 			BaseBoardScale = BoardScale;
@@ -1165,7 +1165,7 @@ namespace Mahjong.GameModel
 			RemoveAdvertising();
 			if (!tutorial.IsActive || tutorial.CanReshuffle())
 			{
-				NumHints = 3;
+				NumHints = AppConstants.Game.NumHints;
 
 				Salad.SaladAnalytics.Instance.Custom.LogCustomEvent("ShuffleUsed");
 				hintGlowHelper.Reset();
@@ -1396,7 +1396,7 @@ namespace Mahjong.GameModel
 			{
 				ShowInterstitial();
 				game.SoundsEngine.PlaySoundEffect("sounds/win");
-				DelayedPrize.CreateAndRegisterAwardCoins(10, DateTime.Now);
+				DelayedPrize.CreateAndRegisterAwardCoins(Currency.Rewards.LevelCompleteRewardCoins, DateTime.Now);
 			}
 			else
 			{
@@ -2587,7 +2587,7 @@ namespace Mahjong.GameModel
 			}
 			else
 			{
-				NumHints = 3;
+				NumHints = AppConstants.Game.NumHints;
 			}
 			if (dict.ContainsKey("hasFirstClickOnTileHappened"))
 			{

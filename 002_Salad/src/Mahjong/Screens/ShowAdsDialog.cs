@@ -493,7 +493,7 @@ namespace Mahjong.Screens
             switch (mode)
             {
                 case Mode.ModeMainMenuGift:
-                    DelayedPrize.CreateAndRegisterAwardCoins(50, DateTime.Now);
+                    DelayedPrize.CreateAndRegisterAwardCoins(Currency.Rewards.VideoRewardMainMenuGiftCoins, DateTime.Now);
                     break;
 
                 case Mode.ModePurchaseScreenCoins:
@@ -505,7 +505,7 @@ namespace Mahjong.Screens
                     break;
 
                 case Mode.ModeGameOverPromptToWatchVideoToGetShuffles:
-                    DelayedPrize.CreateAndRegisterAwardShufflesWithGameOverTrigger(3, DateTime.Now);
+                    DelayedPrize.CreateAndRegisterAwardShufflesWithGameOverTrigger(Currency.Rewards.VideoRewardGameoverShuffles, DateTime.Now);
                     break;
 
                 case Mode.ModeGameWinDialogShuffles:

@@ -111,15 +111,15 @@ namespace Mahjong.Common.IAP
         /// The Android and Chromebook packs give equal amounts. Only the ids differ, and they must
         /// match the products defined in the store.
         /// </summary>
-        public static CoinsProduct CoinsPouch = new CoinsProduct("mahjong_pouchofcoins_acerandroid", new MahjongStoreCoinsProduct(1000));
-        public static CoinsProduct CoinsBucket = new CoinsProduct("mahjong_bucketofcoins_acerandroid", new MahjongStoreCoinsProduct(2500));
-        public static CoinsProduct CoinsChest = new CoinsProduct("mahjong_chestofcoins_acerandroid", new MahjongStoreCoinsProduct(7500));
-        public static CoinsProduct CoinsWagon = new CoinsProduct("mahjong_cartofcoins_acerandroid", new MahjongStoreCoinsProduct(15000));
+        public static CoinsProduct CoinsPouch = new CoinsProduct("mahjong_pouchofcoins_acerandroid", new MahjongStoreCoinsProduct(AppConstants.Currency.IAPCoins.RecieveNumCoinsPouch));
+        public static CoinsProduct CoinsBucket = new CoinsProduct("mahjong_bucketofcoins_acerandroid", new MahjongStoreCoinsProduct(AppConstants.Currency.IAPCoins.RecieveNumCoinsBucket));
+        public static CoinsProduct CoinsChest = new CoinsProduct("mahjong_chestofcoins_acerandroid", new MahjongStoreCoinsProduct(AppConstants.Currency.IAPCoins.RecieveNumCoinsChest));
+        public static CoinsProduct CoinsWagon = new CoinsProduct("mahjong_cartofcoins_acerandroid", new MahjongStoreCoinsProduct(AppConstants.Currency.IAPCoins.RecieveNumCoinsWagon));
 
-        public static CoinsProduct CoinsPouchChromebook = new CoinsProduct("mahjong_pouchofcoins_acerchromebook", new MahjongStoreCoinsProduct(1000));
-        public static CoinsProduct CoinsBucketChromebook = new CoinsProduct("mahjong_bucketofcoins_acerchromebook", new MahjongStoreCoinsProduct(2500));
-        public static CoinsProduct CoinsChestChromebook = new CoinsProduct("mahjong_chestofcoins_acerchromebook", new MahjongStoreCoinsProduct(7500));
-        public static CoinsProduct CoinsWagonChromebook = new CoinsProduct("mahjong_cartofcoins_acerchromebook", new MahjongStoreCoinsProduct(15000));
+        public static CoinsProduct CoinsPouchChromebook = new CoinsProduct("mahjong_pouchofcoins_acerchromebook", new MahjongStoreCoinsProduct(AppConstants.Currency.IAPCoins.RecieveNumCoinsPouch));
+        public static CoinsProduct CoinsBucketChromebook = new CoinsProduct("mahjong_bucketofcoins_acerchromebook", new MahjongStoreCoinsProduct(AppConstants.Currency.IAPCoins.RecieveNumCoinsBucket));
+        public static CoinsProduct CoinsChestChromebook = new CoinsProduct("mahjong_chestofcoins_acerchromebook", new MahjongStoreCoinsProduct(AppConstants.Currency.IAPCoins.RecieveNumCoinsChest));
+        public static CoinsProduct CoinsWagonChromebook = new CoinsProduct("mahjong_cartofcoins_acerchromebook", new MahjongStoreCoinsProduct(AppConstants.Currency.IAPCoins.RecieveNumCoinsWagon));
 
 
         public static MahjongStoreSpecialProduct CoinsStoreFacebook = new MahjongStoreSpecialProduct(OnFacebookPurchaseForCoinsExecuted);
@@ -129,10 +129,10 @@ namespace Mahjong.Common.IAP
         /// <summary>
         /// Every shuffle pack costs 20 coins per shuffle: 5 for 100 up to 50 for 1000.
         /// </summary>
-        public static MahjongStoreShufflesProduct ShufflesPouch = new MahjongStoreShufflesProduct(5, 100);
-        public static MahjongStoreShufflesProduct ShufflesBucket = new MahjongStoreShufflesProduct(10, 200);
-        public static MahjongStoreShufflesProduct ShufflesChest = new MahjongStoreShufflesProduct(20, 400);
-        public static MahjongStoreShufflesProduct ShufflesWagon = new MahjongStoreShufflesProduct(50, 1000);
+        public static MahjongStoreShufflesProduct ShufflesPouch = new MahjongStoreShufflesProduct(AppConstants.Currency.IAPShuffles.RecieveNumShufflesPouch, AppConstants.Currency.IAPShuffles.PurchasePouchCostCoins);
+        public static MahjongStoreShufflesProduct ShufflesBucket = new MahjongStoreShufflesProduct(AppConstants.Currency.IAPShuffles.RecieveNumShufflesBucket, AppConstants.Currency.IAPShuffles.PurchaseBucketCoins);
+        public static MahjongStoreShufflesProduct ShufflesChest = new MahjongStoreShufflesProduct(AppConstants.Currency.IAPShuffles.RecieveNumShufflesChest, AppConstants.Currency.IAPShuffles.PurchaseChestCostCoins);
+        public static MahjongStoreShufflesProduct ShufflesWagon = new MahjongStoreShufflesProduct(AppConstants.Currency.IAPShuffles.RecieveNumShufflesWagon, AppConstants.Currency.IAPShuffles.PurchaseWagonCostCoins);
 
         public static MahjongStoreSpecialProduct ShufflesStoreFacebook = new MahjongStoreSpecialProduct(OnFacebookPurchaseForShufflesExecuted);
         public static MahjongStoreSpecialProduct ShufflesStoreSubscribe = new MahjongStoreSpecialProduct(OnStoreSubscribeForShuffles);
@@ -145,21 +145,21 @@ namespace Mahjong.Common.IAP
         {
             AppSettingsManager.AppSettings.FacebookOpened = true;
             // The prize is due one second from now. Video prizes below are due at once.
-            DelayedPrize.CreateAndRegisterAwardCoins(50, DateTime.Now.AddSeconds(1));
+            DelayedPrize.CreateAndRegisterAwardCoins(AppConstants.Currency.Rewards.FacebookRewardCoins, DateTime.Now.AddSeconds(1));
         }
         public static void OnFacebookPurchaseForShufflesExecuted()
         {
             AppSettingsManager.AppSettings.FacebookOpened = true;
-            DelayedPrize.CreateAndRegisterAwardShuffles(3, DateTime.Now.AddSeconds(1));
+            DelayedPrize.CreateAndRegisterAwardShuffles(AppConstants.Currency.Rewards.FacebookRewardShuffles, DateTime.Now.AddSeconds(1));
         }
 
         public static void OnStoreVideoForCoinsWatched()
         {
-            DelayedPrize.CreateAndRegisterAwardCoins(50, DateTime.Now);
+            DelayedPrize.CreateAndRegisterAwardCoins(AppConstants.Currency.Rewards.VideoRewardPurchaseMenuCoins, DateTime.Now);
         }
         public static void OnStoreVideoForShufflesWatched()
         {
-            DelayedPrize.CreateAndRegisterAwardShuffles(3, DateTime.Now);
+            DelayedPrize.CreateAndRegisterAwardShuffles(AppConstants.Currency.Rewards.VideoRewardPurchaseMenuShuffles, DateTime.Now);
         }
         public static void OnStoreSubscribeForCoins()
         {
