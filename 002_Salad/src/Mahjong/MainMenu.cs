@@ -1936,7 +1936,7 @@ namespace Mahjong
             {
                 // Drawn at 0.55 around its own centre. _dailySourceRectangle must match the
                 // target's size set in RenderDailyPuzzle.
-                batch.Draw((Texture2D)_dailyRenderTarget, new Vector2(-137, -35), _dailySourceRectangle, Color.White,
+                batch.Draw(_dailyRenderTarget, new Vector2(-137, -35), _dailySourceRectangle, Color.White,
                  0, _dailySourceRectangle.Center.ToVector2(), 0.55f, SpriteEffects.None, 0);
 
                 int yOffset = IsAsianFont() ? 5 : 0;
@@ -2416,7 +2416,7 @@ namespace Mahjong
                 Rectangle? sourceRectDone = ThemeManager.GetSourceRectangle(tile);
                 if (sourceRectDone != null)
                 {
-                    batch.Draw(texture, (Vector2)pos, sourceRectDone, Color.White);
+                    batch.Draw(texture, pos, sourceRectDone, Color.White);
                 }
             }
         }

@@ -95,17 +95,17 @@ namespace Salad
                 tex = AssetHelper.GetTexture(button.PressedButtonTex);
             }
 
-            batch.Draw(tex, (Vector2)button.Center, null, color, 0.0f, new Vector2(tex.Width / 2, tex.Height / 2), button.Scale, SpriteEffects.None, 0.0f);
+            batch.Draw(tex, button.Center, null, color, 0.0f, new Vector2(tex.Width / 2, tex.Height / 2), button.Scale, SpriteEffects.None, 0.0f);
 
             if (selected)
             {
                 // A second translucent pass over the same sprite brightens a pressed button; hover
                 // uses a stronger alpha.
-                batch.Draw(tex, (Vector2)button.Center, null, new Color(255, 255, 255, 135), 0.0f, new Vector2(tex.Width / 2, tex.Height / 2), button.Scale, SpriteEffects.None, 0.0f);
+                batch.Draw(tex, button.Center, null, new Color(255, 255, 255, 135), 0.0f, new Vector2(tex.Width / 2, tex.Height / 2), button.Scale, SpriteEffects.None, 0.0f);
             }
             else if (hover && enabled)
             {
-                batch.Draw(tex, (Vector2)button.Center, null, new Color(255, 255, 255, 200), 0.0f, new Vector2(tex.Width / 2, tex.Height / 2), button.Scale, SpriteEffects.None, 0.0f);
+                batch.Draw(tex, button.Center, null, new Color(255, 255, 255, 200), 0.0f, new Vector2(tex.Width / 2, tex.Height / 2), button.Scale, SpriteEffects.None, 0.0f);
             }
         }
     }
