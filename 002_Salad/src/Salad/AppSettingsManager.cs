@@ -5,7 +5,6 @@ using System.IO;
 using Android.Content;
 using Android.App;
 using Newtonsoft.Json;
-using Delegate = System.MulticastDelegate;
 using JetBrains.Annotations;
 
 namespace Salad

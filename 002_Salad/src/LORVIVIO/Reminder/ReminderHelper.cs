@@ -4,7 +4,6 @@ using Android.App;
 using Android.Content;
 using Android.Media;
 using Android.OS;
-using SharedPreferences = Android.Content.ISharedPreferences;
 
 namespace LORVIVIO.Reminder
 {
@@ -48,7 +47,7 @@ namespace LORVIVIO.Reminder
         private const string ConfigTypeKey = "lorvivio_config_type";
 
         private readonly Context _context;
-        private readonly SharedPreferences _prefs;
+        private readonly ISharedPreferences _prefs;
         private readonly AlarmManager _alarmManager;
 
         public ReminderHelper(Context context)
