@@ -171,11 +171,11 @@ namespace Mahjong
                     }
 
                     //significantly faster for big moves
-                    float _fastAmountLow = 500;
-                    float _fastAmountHigh = 100;
+                    float _fastStartDistance = 500;
+                    float _fastFullDistance = 100;
                     // Maps the remaining distance to a 0..1 blend weight. Distances of 500 or more
                     // give 0, 100 or less give 1, and 300 gives (300-500)/(100-500) = 0.5.
-                    float _fastPerc = (Math.Abs((_targetXPosition - CurrentAnimationXPosition)) - _fastAmountLow) / (_fastAmountHigh - _fastAmountLow);
+                    float _fastPerc = (Math.Abs((_targetXPosition - CurrentAnimationXPosition)) - _fastStartDistance) / (_fastFullDistance - _fastStartDistance);
                     if (_fastPerc > 1)
                     {
                         _fastPerc = 1;
@@ -1412,11 +1412,11 @@ namespace Mahjong
                 _continueScale = heightScale;
 
             var w = (int)(x * _continueScale);
-            var z = (int)(y * _continueScale);
+            var h = (int)(y * _continueScale);
 
             _continueTranslation = new Vector2(
                 (195 - w) / 2f,
-                (195 - z) / 2f);
+                (195 - h) / 2f);
         }
 
         public void ClearContinueVarialbes()
@@ -1857,9 +1857,9 @@ namespace Mahjong
 
             foreach (ThemeManager.Theme th in themesOrder)
             {
-                bool contControlDraw = (AppSettingsManager.AppSettings.CurrentLevelStartingState.CurrentLevelTheme == th) &&
+                bool highlightCurrentTheme = (AppSettingsManager.AppSettings.CurrentLevelStartingState.CurrentLevelTheme == th) &&
                                        ((isDrawingDailyPuzzleBadges && AppSettingsManager.AppSettings.DailyPuzzleInProgress) || isDrawingDailyPuzzleBadges == false);
-                if (contControlDraw)
+                if (highlightCurrentTheme)
                 {
                     // The glow Y is absolute within the card's transformed space: 162 on the daily
                     // card and 737 on the continue card.
@@ -1876,7 +1876,7 @@ namespace Mahjong
 
                 batch.Draw(texture, offsetForCurBadge, 0.38f * scale);
 
-                if (contControlDraw)
+                if (highlightCurrentTheme)
                 {
                     // The batch is ended so the transform can be changed. The particles are then
                     // drawn in their own Begin/End at the badge, and the outer batch is reopened

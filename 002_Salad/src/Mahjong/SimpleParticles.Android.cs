@@ -47,12 +47,12 @@ namespace Mahjong
         /// lifetime check, so a particle is dropped in the frame it reaches 1 and is never drawn at
         /// full age.
         /// </summary>
-        public void DrawAndUpdate(SaladSpriteBatch batch, GameTime dt)
+        public void DrawAndUpdate(SaladSpriteBatch batch, GameTime gameTime)
         {
             for (int i = particles.Count - 1; i >= 0; i--)
             {
                 var p = particles[i];
-                p.Update((float)dt.ElapsedGameTime.TotalSeconds);
+                p.Update((float)gameTime.ElapsedGameTime.TotalSeconds);
                 if (p.timeAliveNormalized >= 1.0f)
                 {
                     particles.RemoveAt(i);
@@ -147,25 +147,25 @@ namespace Mahjong
                         position += velocity * dt;
                         rotation += angularVelocity * dt;
 
-                        float a = modeParams[3];
+                        float phase = modeParams[3];
                         // The phase moves by freq per second and bounces between 0 and 1. A freq
                         // of 2 gives a full cycle, up and back down, every second.
-                        a += modeParams[4] * dt * modeParams[2];
-                        if (a >= 1)
+                        phase += modeParams[4] * dt * modeParams[2];
+                        if (phase >= 1)
                         {
-                            a = 1;
+                            phase = 1;
                             modeParams[4] = -1;
                         }
 
-                        if (a <= 0)
+                        if (phase <= 0)
                         {
-                            a = 0;
+                            phase = 0;
                             modeParams[4] = 1;
                         }
 
-                        modeParams[3] = a;
+                        modeParams[3] = phase;
 
-                        scale = modeParams[0] + ((modeParams[1] - modeParams[0]) * a);
+                        scale = modeParams[0] + ((modeParams[1] - modeParams[0]) * phase);
 
 
                         break;

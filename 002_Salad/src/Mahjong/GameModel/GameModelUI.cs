@@ -1580,48 +1580,48 @@ namespace Mahjong.GameModel
 		/// </summary>
 		private void CalculateBestBoardAreaWithZOffset()
 		{
-			int mostRightMostCard = 0;
-			int mostYMostCard = 0;
+			int topRowHighestLayer = 0;
+			int leftColumnHighestLayer = 0;
 			for (int x = 0; x < Board.XDimension; x++)
 			{
-				int posiotion = 0;
+				int highestLayer = 0;
 				for (int z = 0; z < Board.ZDimension; z++)
 				{
 					if (Board.GetTile(x, 0, z) != null)
 					{
-						posiotion = z;
+						highestLayer = z;
 					}
 				}
-				if (posiotion > mostRightMostCard)
+				if (highestLayer > topRowHighestLayer)
 				{
-					mostRightMostCard = posiotion;
+					topRowHighestLayer = highestLayer;
 				}
 			}
 			for (int y = 0; y < Board.YDimension; y++)
 			{
-				int posiotion = 0;
+				int highestLayer = 0;
 				for (int z = 0; z < Board.ZDimension; z++)
 				{
 					if (Board.GetTile(0, y, z) != null)
 					{
-						posiotion = z;
+						highestLayer = z;
 					}
 				}
-				if (posiotion > mostYMostCard)
+				if (highestLayer > leftColumnHighestLayer)
 				{
-					mostYMostCard = posiotion;
+					leftColumnHighestLayer = highestLayer;
 				}
 			}
 
-			int maxY = (int)(mostRightMostCard * Z_LAYER_OFFSET.Y / 2);
-			int maxX = (int)(mostYMostCard * Z_LAYER_OFFSET.X / 2);
+			int topInset = (int)(topRowHighestLayer * Z_LAYER_OFFSET.Y / 2);
+			int leftInset = (int)(leftColumnHighestLayer * Z_LAYER_OFFSET.X / 2);
 
 			// Mutates a shared static area, so BoardTranslation and every later fit computation
 			// see the new bounds.
-			OrientationHelper.BoardArea.Y = maxY;
-			OrientationHelper.BoardArea.Height = 960 - maxY;
-			OrientationHelper.BoardArea.X = 510 + maxX;
-			OrientationHelper.BoardArea.Width = 1130 - maxX;
+			OrientationHelper.BoardArea.Y = topInset;
+			OrientationHelper.BoardArea.Height = 960 - topInset;
+			OrientationHelper.BoardArea.X = 510 + leftInset;
+			OrientationHelper.BoardArea.Width = 1130 - leftInset;
 		}
 		/// <summary>
 		/// Keeps at most one entry per grid point. An existing entry is removed before appending,

@@ -48,7 +48,7 @@ namespace Mahjong.GameModel
         public bool translationMode = false;
         public bool IsMin = false;
         public bool IsMax = false;
-        private readonly float MIN_DELTA_FOR_BOARD_TRANSLATION = 25f;
+        private readonly float MIN_DELTA_FOR_STRIP_TRANSLATION = 25f;
         private GameModelUI Model => game["gameModel"] as GameModelUI;
 
         /// <summary>
@@ -128,7 +128,7 @@ namespace Mahjong.GameModel
             else if(IsClicked && touch.State == TouchLocationState.Moved && this.state == State.Expanded){
                 // A tap only becomes a drag once the finger moves more than 25 px. Small jitter
                 // therefore still counts as a tap on a pair.
-                if(!translationMode && (Vector2.Distance(startClickPoint, touch.Position)) > MIN_DELTA_FOR_BOARD_TRANSLATION){
+                if(!translationMode && (Vector2.Distance(startClickPoint, touch.Position)) > MIN_DELTA_FOR_STRIP_TRANSLATION){
                     translationMode = true;
                 }
                 if(translationMode){

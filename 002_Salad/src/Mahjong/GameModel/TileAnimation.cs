@@ -96,14 +96,14 @@ namespace Mahjong.GameModel
             float multiplyer = time / duration;
             float theta = (Parent.StopAngle - Parent.StartAngle) * multiplyer;
 
-            float getAngle = EaseIn(time, Parent.StartAngle, theta, duration);
+            float angle = EaseIn(time, Parent.StartAngle, theta, duration);
             // Horizontal offset of half a tile width, scaled, shrinking to zero as the move ends:
             // with multiplyer 0.5 it is a quarter of TILE_WIDTH times Scale.
             Vector2 half = (1 - multiplyer) * new Vector2(GameModelUI.TILE_WIDTH, 0) / 2 * Parent.Scale;
 
 
-            // getAngle is treated as radians and converted to degrees for GetPositionAtCircle.
-            Vector2 result = Parent.Center + MathHelper.ToDegrees(getAngle).GetPositionAtCircle(Parent.Radius);
+            // angle is treated as radians and converted to degrees for GetPositionAtCircle.
+            Vector2 result = Parent.Center + MathHelper.ToDegrees(angle).GetPositionAtCircle(Parent.Radius);
             if (Parent.StarFromRight)
             {
                 result -= half;
