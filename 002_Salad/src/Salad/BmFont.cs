@@ -10,11 +10,11 @@ namespace Salad
 		FontFile fontFile;
 		Texture2D fontTexture;
 		FontRenderer _fontRenderer;
-		public BmFont (string fontTexture, string png, ContentManager c)
+		public BmFont (string fontFileName, string png, ContentManager c)
 		{
-		  // The fontTexture argument is a description file read from disk under the content root;
+		  // The fontFileName argument is a description file read from disk under the content root;
 		  // png goes through the content pipeline.
-		  fontFilePath = Path.Combine (c.RootDirectory, fontTexture);
+		  fontFilePath = Path.Combine (c.RootDirectory, fontFileName);
                   fontFile = FontLoader.Load (fontFilePath);
                   	
 		  this.fontTexture = c.Load<Texture2D>(png);

@@ -213,9 +213,9 @@ namespace Salad
         {
         }
 
-        protected void RegisterLifecycleListener(ILifecycleListener bean)
+        protected void RegisterLifecycleListener(ILifecycleListener listener)
         {
-            lifecycleListeners.Add(bean);
+            lifecycleListeners.Add(listener);
         }
 
         public void RegisterGlobalActivityLifecycleListener(IRSGActivityGlobalLifecycleListener listener)

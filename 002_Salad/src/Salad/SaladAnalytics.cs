@@ -100,31 +100,31 @@ namespace Salad
 
         public class AppCoreEvents
         {
-            private readonly SaladAnalytics _a;
-            internal AppCoreEvents(SaladAnalytics a) { _a = a; }
+            private readonly SaladAnalytics _analytics;
+            internal AppCoreEvents(SaladAnalytics analytics) { _analytics = analytics; }
 
             public void OnActivated()
             {
-                _a.Enqueue(() => _a.LogEvent("AppCore", "Activated"));
+                _analytics.Enqueue(() => _analytics.LogEvent("AppCore", "Activated"));
             }
 
             public void OnDeactivated()
             {
-                _a.Enqueue(() => _a.LogEvent("AppCore", "Deactivated"));
-                _a.Enqueue(_a.FlushAsync);
+                _analytics.Enqueue(() => _analytics.LogEvent("AppCore", "Deactivated"));
+                _analytics.Enqueue(_analytics.FlushAsync);
             }
         }
 
         public class CustomEvents
         {
-            private readonly SaladAnalytics _a;
-            internal CustomEvents(SaladAnalytics a) { _a = a; }
+            private readonly SaladAnalytics _analytics;
+            internal CustomEvents(SaladAnalytics analytics) { _analytics = analytics; }
 
-            public void LogCustomEvent(string name) { _a.Enqueue(() => _a.LogEvent(name)); }
-            public void LogCustomEvent(string name, int value) { _a.Enqueue(() => _a.LogEvent(name, value)); }
-            public void LogCustomEvent(string name, string detail) { _a.Enqueue(() => _a.LogEvent(name, detail)); }
-            public void LogCustomEvent(string name, string detail, string more) { _a.Enqueue(() => _a.LogEvent(name, detail, more)); }
-            public void LogCustomEvent(string name, string detail, string more, int value) { _a.Enqueue(() => _a.LogEvent(name, detail, more, value)); }
+            public void LogCustomEvent(string name) { _analytics.Enqueue(() => _analytics.LogEvent(name)); }
+            public void LogCustomEvent(string name, int value) { _analytics.Enqueue(() => _analytics.LogEvent(name, value)); }
+            public void LogCustomEvent(string name, string detail) { _analytics.Enqueue(() => _analytics.LogEvent(name, detail)); }
+            public void LogCustomEvent(string name, string detail, string more) { _analytics.Enqueue(() => _analytics.LogEvent(name, detail, more)); }
+            public void LogCustomEvent(string name, string detail, string more, int value) { _analytics.Enqueue(() => _analytics.LogEvent(name, detail, more, value)); }
         }
 
         /// <summary>
@@ -132,67 +132,67 @@ namespace Salad
         /// </summary>
         public class DialogEvents
         {
-            private readonly SaladAnalytics _a;
-            internal DialogEvents(SaladAnalytics a) { _a = a; }
+            private readonly SaladAnalytics _analytics;
+            internal DialogEvents(SaladAnalytics analytics) { _analytics = analytics; }
 
             public void OnDialogVisibilityChanged(SaladGameComponent dialog, string name)
             {
                 if (dialog.Visible)
                 {
-                    _a.SetScreenOrDialog(name);
+                    _analytics.SetScreenOrDialog(name);
                 }
-                else if (_a.LastSetScreenOrDialogName == name && _a._lastScreenName != null)
+                else if (_analytics.LastSetScreenOrDialogName == name && _analytics._lastScreenName != null)
                 {
-                    _a.SetScreenOrDialog(_a._lastScreenName);
+                    _analytics.SetScreenOrDialog(_analytics._lastScreenName);
                 }
             }
         }
 
         public class ScreenEvents
         {
-            private readonly SaladAnalytics _a;
-            internal ScreenEvents(SaladAnalytics a) { _a = a; }
+            private readonly SaladAnalytics _analytics;
+            internal ScreenEvents(SaladAnalytics analytics) { _analytics = analytics; }
 
             public void OnScreenVisibilityChanged(SaladGameComponent screen, string name)
             {
                 if (screen.Visible)
                 {
-                    _a._lastScreenName = name;
-                    _a.SetScreenOrDialog(name);
+                    _analytics._lastScreenName = name;
+                    _analytics.SetScreenOrDialog(name);
                 }
             }
         }
 
         public class IAPEvents
         {
-            private readonly SaladAnalytics _a;
-            internal IAPEvents(SaladAnalytics a) { _a = a; }
+            private readonly SaladAnalytics _analytics;
+            internal IAPEvents(SaladAnalytics analytics) { _analytics = analytics; }
 
             public void OnIAPConsumed(string productId)
             {
-                _a.Enqueue(() => _a.LogEvent("IAP", "Consumed", productId));
+                _analytics.Enqueue(() => _analytics.LogEvent("IAP", "Consumed", productId));
             }
         }
 
         public class InterstitialAdEvents
         {
-            private readonly SaladAnalytics _a;
-            internal InterstitialAdEvents(SaladAnalytics a) { _a = a; }
+            private readonly SaladAnalytics _analytics;
+            internal InterstitialAdEvents(SaladAnalytics analytics) { _analytics = analytics; }
 
             public void OnInterstitialEvent(string zone, string eventName)
             {
-                _a.Enqueue(() => _a.LogEvent("Interstitial", zone, eventName));
+                _analytics.Enqueue(() => _analytics.LogEvent("Interstitial", zone, eventName));
             }
         }
 
         public class VideoAdEvents
         {
-            private readonly SaladAnalytics _a;
-            internal VideoAdEvents(SaladAnalytics a) { _a = a; }
+            private readonly SaladAnalytics _analytics;
+            internal VideoAdEvents(SaladAnalytics analytics) { _analytics = analytics; }
 
             public void OnVideoEvent(string mode, string eventName)
             {
-                _a.Enqueue(() => _a.LogEvent("Video", mode, eventName));
+                _analytics.Enqueue(() => _analytics.LogEvent("Video", mode, eventName));
             }
         }
     }

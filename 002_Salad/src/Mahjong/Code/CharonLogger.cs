@@ -55,13 +55,13 @@ namespace Mahjong.Code
 		{
 			if (_id != null)
 				return _id;
-			var sp = Application.Context.GetSharedPreferences("lorvivio_charon_conf", Android.Content.FileCreationMode.Private);
+			var prefs = Application.Context.GetSharedPreferences("lorvivio_charon_conf", Android.Content.FileCreationMode.Private);
 			string key = "lorvivio_charon_id";
-			_id = sp.GetString(key, null);
+			_id = prefs.GetString(key, null);
 			if (_id == null)
 			{
 				_id = RandomString(6);
-				sp.Edit().PutString(key, _id).Commit();
+				prefs.Edit().PutString(key, _id).Commit();
 			}
 			return _id;
 		}
@@ -130,11 +130,11 @@ namespace Mahjong.Code
 			// Convert.ToInt32 throws FormatException on a non-numeric reply, which TryGet does not
 			// catch.
 			int serverTime = Convert.ToInt32(strTime) - requestTime / 2;
-			string data = EncryptToken(apiKey, serverTime) + ";" + payload;
+			string data = HashToken(apiKey, serverTime) + ";" + payload;
 			return await TryPost(uri, data);
 		}
 
-		private static string EncryptToken(string apiKey, int time)
+		private static string HashToken(string apiKey, int time)
 		{
 			return Convert.ToBase64String(Hash(apiKey + time));
 		}
