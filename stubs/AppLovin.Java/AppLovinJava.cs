@@ -101,13 +101,13 @@ namespace Com.Applovin.StandIn
 		public static IntPtr BuildInitializationConfiguration (string sdkKey, string mediationProvider, string pluginVersion, IEnumerable<string> adUnitIds, IEnumerable<string> testDeviceAdvertisingIds, bool exceptionHandlerEnabled, IntPtr segmentCollection)
 		{
 			var builder = (JavaObject) JavaVM.InvokeStatic (JavaVM.FindClass (Configuration), "builder", "(Ljava/lang/String;)L" + Configuration + "$Builder;", new object [] { sdkKey });
-			string b = "L" + Configuration + "$Builder;";
-			JavaVM.Invoke (builder, "setMediationProvider", "(Ljava/lang/String;)" + b, new object [] { JavaVM.NewString (mediationProvider) }, null);
-			JavaVM.Invoke (builder, "setPluginVersion", "(Ljava/lang/String;)" + b, new object [] { JavaVM.NewString (pluginVersion) }, null);
-			JavaVM.Invoke (builder, "setAdUnitIds", "(Ljava/util/List;)" + b, new object [] { JavaVM.NewList (adUnitIds.Select (JavaVM.NewString)) }, null);
-			JavaVM.Invoke (builder, "setTestDeviceAdvertisingIds", "(Ljava/util/List;)" + b, new object [] { JavaVM.NewList (testDeviceAdvertisingIds.Select (JavaVM.NewString)) }, null);
-			JavaVM.Invoke (builder, "setExceptionHandlerEnabled", "(Z)" + b, new object [] { exceptionHandlerEnabled }, null);
-			JavaVM.Invoke (builder, "setSegmentCollection", "(Lcom/applovin/mediation/MaxSegmentCollection;)" + b, new object [] { JavaVM.GetObject (segmentCollection) }, null);
+			string builderSig = "L" + Configuration + "$Builder;";
+			JavaVM.Invoke (builder, "setMediationProvider", "(Ljava/lang/String;)" + builderSig, new object [] { JavaVM.NewString (mediationProvider) }, null);
+			JavaVM.Invoke (builder, "setPluginVersion", "(Ljava/lang/String;)" + builderSig, new object [] { JavaVM.NewString (pluginVersion) }, null);
+			JavaVM.Invoke (builder, "setAdUnitIds", "(Ljava/util/List;)" + builderSig, new object [] { JavaVM.NewList (adUnitIds.Select (JavaVM.NewString)) }, null);
+			JavaVM.Invoke (builder, "setTestDeviceAdvertisingIds", "(Ljava/util/List;)" + builderSig, new object [] { JavaVM.NewList (testDeviceAdvertisingIds.Select (JavaVM.NewString)) }, null);
+			JavaVM.Invoke (builder, "setExceptionHandlerEnabled", "(Z)" + builderSig, new object [] { exceptionHandlerEnabled }, null);
+			JavaVM.Invoke (builder, "setSegmentCollection", "(Lcom/applovin/mediation/MaxSegmentCollection;)" + builderSig, new object [] { JavaVM.GetObject (segmentCollection) }, null);
 			return JavaVM.CallMethod (builder, "build", "()L" + Configuration + ";").Handle;
 		}
 

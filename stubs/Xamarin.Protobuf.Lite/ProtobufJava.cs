@@ -43,66 +43,66 @@ namespace Xamarin.Protobuf.Lite.StandIn
 		/// </summary>
 		public static void DefineMessage (string name, params string [] fields)
 		{
-			string m = "L" + name + ";", b = "L" + name + "$Builder;";
+			string messageSig = "L" + name + ";", builderSig = "L" + name + "$Builder;";
 			JavaClass message = JavaVM.DefineClass (name, Message);
 			JavaClass builder = JavaVM.DefineClass (name + "$Builder", Message + "$Builder");
-			message.StaticMethod ("getDefaultInstance.()" + m, args => DefaultInstance (name))
-				.StaticMethod ("newBuilder.()" + b, args => JavaVM.Allocate (builder))
-				.StaticMethod ("newBuilder.(" + m + ")" + b, args => CopyFields ((JavaObject) args [0], JavaVM.Allocate (builder)));
+			message.StaticMethod ("getDefaultInstance.()" + messageSig, args => DefaultInstance (name))
+				.StaticMethod ("newBuilder.()" + builderSig, args => JavaVM.Allocate (builder))
+				.StaticMethod ("newBuilder.(" + messageSig + ")" + builderSig, args => CopyFields ((JavaObject) args [0], JavaVM.Allocate (builder)));
 			builder.Method ("build.()Lcom/google/protobuf/MessageLite;", (self, args) => CopyFields (self, JavaVM.Allocate (message)));
 			foreach (string field in fields) {
-				string [] f = field.Split (':');
-				string n = f [0], kind = f [1];
+				string [] parts = field.Split (':');
+				string fieldName = parts [0], kind = parts [1];
 				JavaClass [] both = { message, builder };
 				switch (kind [0]) {
 				case 'T':
 					foreach (JavaClass c in both)
-						c.Method ("get" + n + ".()Ljava/lang/String;", (self, args) => self [n] ?? "")
-							.Method ("get" + n + "Bytes.()Lcom/google/protobuf/ByteString;", (self, args) => Bytes ((string) self [n] ?? ""));
-					builder.Method ("set" + n + ".(Ljava/lang/String;)" + b, (self, args) => Set (self, n, JavaVM.GetString ((JavaObject) args [0]) ?? throw new Java.Lang.NullPointerException (n)))
-						.Method ("set" + n + "Bytes.(Lcom/google/protobuf/ByteString;)" + b, (self, args) => Set (self, n, Encoding.UTF8.GetString ((byte []) ((JavaObject) args [0]).Value)));
+						c.Method ("get" + fieldName + ".()Ljava/lang/String;", (self, args) => self [fieldName] ?? "")
+							.Method ("get" + fieldName + "Bytes.()Lcom/google/protobuf/ByteString;", (self, args) => Bytes ((string) self [fieldName] ?? ""));
+					builder.Method ("set" + fieldName + ".(Ljava/lang/String;)" + builderSig, (self, args) => Set (self, fieldName, JavaVM.GetString ((JavaObject) args [0]) ?? throw new Java.Lang.NullPointerException (fieldName)))
+						.Method ("set" + fieldName + "Bytes.(Lcom/google/protobuf/ByteString;)" + builderSig, (self, args) => Set (self, fieldName, Encoding.UTF8.GetString ((byte []) ((JavaObject) args [0]).Value)));
 					break;
 				case 'J':
 				case 'I':
 					foreach (JavaClass c in both)
-						c.Method ("get" + n + ".()" + kind, (self, args) => self [n] ?? (kind == "J" ? (object) 0L : 0));
-					builder.Method ("set" + n + ".(" + kind + ")" + b, (self, args) => Set (self, n, args [0]));
+						c.Method ("get" + fieldName + ".()" + kind, (self, args) => self [fieldName] ?? (kind == "J" ? (object) 0L : 0));
+					builder.Method ("set" + fieldName + ".(" + kind + ")" + builderSig, (self, args) => Set (self, fieldName, args [0]));
 					break;
 				case 'E':
 					foreach (JavaClass c in both)
-						c.Method ("get" + n + "Value.()I", (self, args) => self [n] ?? 0);
-					builder.Method ("set" + n + "Value.(I)" + b, (self, args) => Set (self, n, args [0]));
+						c.Method ("get" + fieldName + "Value.()I", (self, args) => self [fieldName] ?? 0);
+					builder.Method ("set" + fieldName + "Value.(I)" + builderSig, (self, args) => Set (self, fieldName, args [0]));
 					break;
 				case '*':
-					DefineRepeated (message, builder, n, kind.Substring (1), b);
+					DefineRepeated (message, builder, fieldName, kind.Substring (1), builderSig);
 					continue;
 				}
-				builder.Method ("clear" + n + ".()" + b, (self, args) => { self.Fields.Remove (n); return self; });
+				builder.Method ("clear" + fieldName + ".()" + builderSig, (self, args) => { self.Fields.Remove (fieldName); return self; });
 			}
 		}
 
-		static void DefineRepeated (JavaClass message, JavaClass builder, string n, string e, string b)
+		static void DefineRepeated (JavaClass message, JavaClass builder, string fieldName, string elementSig, string builderSig)
 		{
-			string eb = e.Insert (e.Length - 1, "$Builder"), eor = e.Insert (e.Length - 1, "OrBuilder");
+			string elementBuilderSig = elementSig.Insert (elementSig.Length - 1, "$Builder"), elementOrBuilderSig = elementSig.Insert (elementSig.Length - 1, "OrBuilder");
 			foreach (JavaClass c in new [] { message, builder })
-				c.Method ("get" + n + "List.()Ljava/util/List;", (self, args) => List (self, n))
-					.Method ("get" + n + "OrBuilderList.()Ljava/util/List;", (self, args) => List (self, n))
-					.Method ("get" + n + "Count.()I", (self, args) => List (self, n).List.Count)
-					.Method ("get" + n + ".(I)" + e, (self, args) => Item (self, n, args [0]))
-					.Method ("get" + n + "OrBuilder.(I)" + eor, (self, args) => Item (self, n, args [0]));
-			builder.Method ("add" + n + ".(" + e + ")" + b, (self, args) => Add (self, n, -1, args [0]))
-				.Method ("add" + n + ".(" + eb + ")" + b, (self, args) => Add (self, n, -1, args [0]))
-				.Method ("add" + n + ".(I" + e + ")" + b, (self, args) => Add (self, n, (int) args [0], args [1]))
-				.Method ("add" + n + ".(I" + eb + ")" + b, (self, args) => Add (self, n, (int) args [0], args [1]))
-				.Method ("addAll" + n + ".(Ljava/lang/Iterable;)" + b, (self, args) => {
+				c.Method ("get" + fieldName + "List.()Ljava/util/List;", (self, args) => List (self, fieldName))
+					.Method ("get" + fieldName + "OrBuilderList.()Ljava/util/List;", (self, args) => List (self, fieldName))
+					.Method ("get" + fieldName + "Count.()I", (self, args) => List (self, fieldName).List.Count)
+					.Method ("get" + fieldName + ".(I)" + elementSig, (self, args) => Item (self, fieldName, args [0]))
+					.Method ("get" + fieldName + "OrBuilder.(I)" + elementOrBuilderSig, (self, args) => Item (self, fieldName, args [0]));
+			builder.Method ("add" + fieldName + ".(" + elementSig + ")" + builderSig, (self, args) => Add (self, fieldName, -1, args [0]))
+				.Method ("add" + fieldName + ".(" + elementBuilderSig + ")" + builderSig, (self, args) => Add (self, fieldName, -1, args [0]))
+				.Method ("add" + fieldName + ".(I" + elementSig + ")" + builderSig, (self, args) => Add (self, fieldName, (int) args [0], args [1]))
+				.Method ("add" + fieldName + ".(I" + elementBuilderSig + ")" + builderSig, (self, args) => Add (self, fieldName, (int) args [0], args [1]))
+				.Method ("addAll" + fieldName + ".(Ljava/lang/Iterable;)" + builderSig, (self, args) => {
 					foreach (JavaObject item in ((JavaObject) args [0]).List)
-						Add (self, n, -1, item);
+						Add (self, fieldName, -1, item);
 					return self;
 				})
-				.Method ("set" + n + ".(I" + e + ")" + b, (self, args) => { List (self, n).List [(int) args [0]] = Built (args [1]); return self; })
-				.Method ("set" + n + ".(I" + eb + ")" + b, (self, args) => { List (self, n).List [(int) args [0]] = Built (args [1]); return self; })
-				.Method ("remove" + n + ".(I)" + b, (self, args) => { List (self, n).List.RemoveAt ((int) args [0]); return self; })
-				.Method ("clear" + n + ".()" + b, (self, args) => { self.Fields.Remove (n); return self; });
+				.Method ("set" + fieldName + ".(I" + elementSig + ")" + builderSig, (self, args) => { List (self, fieldName).List [(int) args [0]] = Built (args [1]); return self; })
+				.Method ("set" + fieldName + ".(I" + elementBuilderSig + ")" + builderSig, (self, args) => { List (self, fieldName).List [(int) args [0]] = Built (args [1]); return self; })
+				.Method ("remove" + fieldName + ".(I)" + builderSig, (self, args) => { List (self, fieldName).List.RemoveAt ((int) args [0]); return self; })
+				.Method ("clear" + fieldName + ".()" + builderSig, (self, args) => { self.Fields.Remove (fieldName); return self; });
 		}
 
 		static JavaObject DefaultInstance (string name)

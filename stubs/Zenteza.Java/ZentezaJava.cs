@@ -291,17 +291,17 @@ namespace Com.Zenteza.StandIn
 			string [] ranges = { "AGE_18_20", "AGE_21_30", "AGE_31_40", "AGE_41_50", "AGE_51_60", "AGE_61_70", "AGE_71_75", "OTHERS" };
 			JavaClass ageRange = DefineEnum (Ads + "fpd/AgeRange", ranges, (c, i) => c ["id"] = i + 1)
 				.Method ("getId.()I", (self, args) => self ["id"]);
-			string d = "L" + Ads + "fpd/Demographic;";
+			string demographicSig = "L" + Ads + "fpd/Demographic;";
 			string [] numbers = { "LengthOfResidence", "MedianHomeValueUSD", "MonthlyHousingCosts" };
 			JavaClass demographic = JavaVM.DefineClass (Ads + "fpd/Demographic", "java/lang/Object")
 				.Constructor ("()V", (self, args) => { })
-				.Method ("setAgeRange.(I)" + d, (self, args) => {
+				.Method ("setAgeRange.(I)" + demographicSig, (self, args) => {
 					self ["AgeRange"] = ranges.Select (r => ageRange.GetStaticField (r + ".L" + Ads + "fpd/AgeRange;")).FirstOrDefault (r => Equals (r ["id"], args [0]))? ["name"];
 					return self;
 				})
-				.Method ("toString.()Ljava/lang/String;", (self, args) => "Demographic(" + string.Join (", ", new [] { "AgeRange" }.Concat (numbers).Select (n => n + "=" + (self [n] ?? "null"))) + ")");
-			foreach (string n in numbers)
-				demographic.Method ("set" + n + ".(I)" + d, (self, args) => { self [n] = args [0]; return self; });
+				.Method ("toString.()Ljava/lang/String;", (self, args) => "Demographic(" + string.Join (", ", new [] { "AgeRange" }.Concat (numbers).Select (field => field + "=" + (self [field] ?? "null"))) + ")");
+			foreach (string field in numbers)
+				demographic.Method ("set" + field + ".(I)" + demographicSig, (self, args) => { self [field] = args [0]; return self; });
 		}
 
 		/// <summary>

@@ -55,27 +55,27 @@ namespace Game.Tests
         /// </summary>
         static List<Pair<Point3d, Point3d>> Solve(Board board)
         {
-            var b = Board.CreateFromDictionaty(board.XDimension, board.YDimension, board.ZDimension, board.GetTilesDictionary(), null);
+            var scratch = Board.CreateFromDictionaty(board.XDimension, board.YDimension, board.ZDimension, board.GetTilesDictionary(), null);
             var seen = new HashSet<string>();
             var path = new List<Pair<Point3d, Point3d>>();
             bool Search()
             {
-                var left = b.GetTilesDictionary().Keys;
+                var left = scratch.GetTilesDictionary().Keys;
                 if (left.Count == 0)
                     return true;
                 if (!seen.Add(string.Join(";", left.Select(p => $"{p.X},{p.Y},{p.Z}"))))
                     return false;
-                foreach (var m in b.GetValidMovesList())
+                foreach (var m in scratch.GetValidMovesList())
                 {
-                    Tile t1 = b.GetTile(m.First), t2 = b.GetTile(m.Second);
-                    b.SetTile(null, m.First);
-                    b.SetTile(null, m.Second);
+                    Tile t1 = scratch.GetTile(m.First), t2 = scratch.GetTile(m.Second);
+                    scratch.SetTile(null, m.First);
+                    scratch.SetTile(null, m.Second);
                     path.Add(m);
                     if (Search())
                         return true;
                     path.RemoveAt(path.Count - 1);
-                    b.SetTile(t1, m.First);
-                    b.SetTile(t2, m.Second);
+                    scratch.SetTile(t1, m.First);
+                    scratch.SetTile(t2, m.Second);
                 }
                 return false;
             }
@@ -346,7 +346,7 @@ namespace Game.Tests
             } while (keys.Coursor != null);
             var free = app.OnMain(() => walk.Where(gm.Board.CanBeMoved).ToList());
             Assert.True(free.Count >= 2);
-            int a = walk.IndexOf(free[0]), b = walk.IndexOf(free[1]);
+            int firstFreeIndex = walk.IndexOf(free[0]), secondFreeIndex = walk.IndexOf(free[1]);
             app.OnMain(() =>
             {
                 var partner = gm.Board.GetTilesDictionary().First(kv => kv.Key != free[0] && kv.Value == gm.Board.GetTile(free[0])).Key;
@@ -355,11 +355,11 @@ namespace Game.Tests
                 gm.Board.SetTile(moved, partner);
             });
 
-            for (int i = 0; i <= b; i++)
+            for (int i = 0; i <= secondFreeIndex; i++)
             {
                 Press(app, Keys.Right);
                 Assert.Equal(walk[i], keys.Coursor);
-                if (i == a)
+                if (i == firstFreeIndex)
                 {
                     Press(app, Keys.Space);
                     Assert.Equal(free[0], gm.firstSelectedTile);
