@@ -17,43 +17,43 @@ namespace Com.Zenteza.Ads.Internal.Executor {
 		/// </summary>
 		ZentezaThreadPoolExecutor ApiExecutor {
 			// The following methods are mapped from interface properties
-			[Register ("getApiExecutor", "()Lcom/zenteza/ads/internal/executor/ZentezaThreadPoolExecutor;", "GetGetApiExecutorHandler:Com.Zenteza.Ads.Internal.Executor.IExecutorsInvoker, DraleRel")]
+			[Register ("getApiExecutor", "()Lcom/zenteza/ads/internal/executor/ZentezaThreadPoolExecutor;", "GetGetApiExecutorHandler:Com.Zenteza.Ads.Internal.Executor.IExecutorsInvoker, ComZentezaAds")]
 			get;
 		}
 
 		ZentezaThreadPoolExecutor BackgroundExecutor {
 			// The following methods are mapped from interface properties
-			[Register ("getBackgroundExecutor", "()Lcom/zenteza/ads/internal/executor/ZentezaThreadPoolExecutor;", "GetGetBackgroundExecutorHandler:Com.Zenteza.Ads.Internal.Executor.IExecutorsInvoker, DraleRel")]
+			[Register ("getBackgroundExecutor", "()Lcom/zenteza/ads/internal/executor/ZentezaThreadPoolExecutor;", "GetGetBackgroundExecutorHandler:Com.Zenteza.Ads.Internal.Executor.IExecutorsInvoker, ComZentezaAds")]
 			get;
 		}
 
 		ZentezaThreadPoolExecutor DownloaderExecutor {
 			// The following methods are mapped from interface properties
-			[Register ("getDownloaderExecutor", "()Lcom/zenteza/ads/internal/executor/ZentezaThreadPoolExecutor;", "GetGetDownloaderExecutorHandler:Com.Zenteza.Ads.Internal.Executor.IExecutorsInvoker, DraleRel")]
+			[Register ("getDownloaderExecutor", "()Lcom/zenteza/ads/internal/executor/ZentezaThreadPoolExecutor;", "GetGetDownloaderExecutorHandler:Com.Zenteza.Ads.Internal.Executor.IExecutorsInvoker, ComZentezaAds")]
 			get;
 		}
 
 		ZentezaThreadPoolExecutor IoExecutor {
 			// The following methods are mapped from interface properties
-			[Register ("getIoExecutor", "()Lcom/zenteza/ads/internal/executor/ZentezaThreadPoolExecutor;", "GetGetIoExecutorHandler:Com.Zenteza.Ads.Internal.Executor.IExecutorsInvoker, DraleRel")]
+			[Register ("getIoExecutor", "()Lcom/zenteza/ads/internal/executor/ZentezaThreadPoolExecutor;", "GetGetIoExecutorHandler:Com.Zenteza.Ads.Internal.Executor.IExecutorsInvoker, ComZentezaAds")]
 			get;
 		}
 
 		ZentezaThreadPoolExecutor JobExecutor {
 			// The following methods are mapped from interface properties
-			[Register ("getJobExecutor", "()Lcom/zenteza/ads/internal/executor/ZentezaThreadPoolExecutor;", "GetGetJobExecutorHandler:Com.Zenteza.Ads.Internal.Executor.IExecutorsInvoker, DraleRel")]
+			[Register ("getJobExecutor", "()Lcom/zenteza/ads/internal/executor/ZentezaThreadPoolExecutor;", "GetGetJobExecutorHandler:Com.Zenteza.Ads.Internal.Executor.IExecutorsInvoker, ComZentezaAds")]
 			get;
 		}
 
 		ZentezaThreadPoolExecutor LoggerExecutor {
 			// The following methods are mapped from interface properties
-			[Register ("getLoggerExecutor", "()Lcom/zenteza/ads/internal/executor/ZentezaThreadPoolExecutor;", "GetGetLoggerExecutorHandler:Com.Zenteza.Ads.Internal.Executor.IExecutorsInvoker, DraleRel")]
+			[Register ("getLoggerExecutor", "()Lcom/zenteza/ads/internal/executor/ZentezaThreadPoolExecutor;", "GetGetLoggerExecutorHandler:Com.Zenteza.Ads.Internal.Executor.IExecutorsInvoker, ComZentezaAds")]
 			get;
 		}
 
 		ZentezaThreadPoolExecutor OffloadExecutor {
 			// The following methods are mapped from interface properties
-			[Register ("getOffloadExecutor", "()Lcom/zenteza/ads/internal/executor/ZentezaThreadPoolExecutor;", "GetGetOffloadExecutorHandler:Com.Zenteza.Ads.Internal.Executor.IExecutorsInvoker, DraleRel")]
+			[Register ("getOffloadExecutor", "()Lcom/zenteza/ads/internal/executor/ZentezaThreadPoolExecutor;", "GetGetOffloadExecutorHandler:Com.Zenteza.Ads.Internal.Executor.IExecutorsInvoker, ComZentezaAds")]
 			get;
 		}
 
@@ -63,7 +63,7 @@ namespace Com.Zenteza.Ads.Internal.Executor {
 		/// </summary>
 		ZentezaThreadPoolExecutor UaExecutor {
 			// The following methods are mapped from interface properties
-			[Register ("getUaExecutor", "()Lcom/zenteza/ads/internal/executor/ZentezaThreadPoolExecutor;", "GetGetUaExecutorHandler:Com.Zenteza.Ads.Internal.Executor.IExecutorsInvoker, DraleRel")]
+			[Register ("getUaExecutor", "()Lcom/zenteza/ads/internal/executor/ZentezaThreadPoolExecutor;", "GetGetUaExecutorHandler:Com.Zenteza.Ads.Internal.Executor.IExecutorsInvoker, ComZentezaAds")]
 			get;
 		}
 

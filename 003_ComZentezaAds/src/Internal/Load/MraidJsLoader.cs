@@ -181,7 +181,7 @@ namespace Com.Zenteza.Ads.Internal.Load {
 		[Register ("com/zenteza/ads/internal/load/MraidJsLoader$DownloadResultListener", "", "Com.Zenteza.Ads.Internal.Load.MraidJsLoader/IDownloadResultListenerInvoker")]
 		public interface IDownloadResultListener : IJavaObject {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.load']/class[@name='MraidJsLoader.DownloadResultListener']/method[@name='onDownloadResult' and count(parameter)=1 and parameter[1][@type='int']]"
-			[Register ("onDownloadResult", "(I)V", "GetOnDownloadResult_IHandler:Com.Zenteza.Ads.Internal.Load.MraidJsLoader/IDownloadResultListenerInvoker, DraleRel")]
+			[Register ("onDownloadResult", "(I)V", "GetOnDownloadResult_IHandler:Com.Zenteza.Ads.Internal.Load.MraidJsLoader/IDownloadResultListenerInvoker, ComZentezaAds")]
 			void OnDownloadResult (int downloadResult);
 		}
 

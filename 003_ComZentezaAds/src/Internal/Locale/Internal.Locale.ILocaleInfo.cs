@@ -11,7 +11,7 @@ namespace Com.Zenteza.Ads.Internal.Locale {
 		/// </summary>
 		string Language {
 			// The following methods are mapped from interface properties
-			[Register ("getLanguage", "()Ljava/lang/String;", "GetGetLanguageHandler:Com.Zenteza.Ads.Internal.Locale.ILocaleInfoInvoker, DraleRel")]
+			[Register ("getLanguage", "()Ljava/lang/String;", "GetGetLanguageHandler:Com.Zenteza.Ads.Internal.Locale.ILocaleInfoInvoker, ComZentezaAds")]
 			get;
 		}
 
@@ -21,7 +21,7 @@ namespace Com.Zenteza.Ads.Internal.Locale {
 		/// </summary>
 		string TimeZoneId {
 			// The following methods are mapped from interface properties
-			[Register ("getTimeZoneId", "()Ljava/lang/String;", "GetGetTimeZoneIdHandler:Com.Zenteza.Ads.Internal.Locale.ILocaleInfoInvoker, DraleRel")]
+			[Register ("getTimeZoneId", "()Ljava/lang/String;", "GetGetTimeZoneIdHandler:Com.Zenteza.Ads.Internal.Locale.ILocaleInfoInvoker, ComZentezaAds")]
 			get;
 		}
 

@@ -338,62 +338,62 @@ namespace Com.Zenteza.Ads.Internal.Platform {
 		/// </summary>
 		global::Com.Zenteza.Ads.Internal.Model.AdvertisingInfo? AdvertisingInfo {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.platform']/interface[@name='Platform']/method[@name='getAdvertisingInfo' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getAdvertisingInfo", "()Lcom/zenteza/ads/internal/model/AdvertisingInfo;", "GetGetAdvertisingInfoHandler:Com.Zenteza.Ads.Internal.Platform.IPlatformInvoker, DraleRel")] get;
+			[global::Android.Runtime.Register ("getAdvertisingInfo", "()Lcom/zenteza/ads/internal/model/AdvertisingInfo;", "GetGetAdvertisingInfoHandler:Com.Zenteza.Ads.Internal.Platform.IPlatformInvoker, ComZentezaAds")] get;
 		}
 
 		string? AppSetId {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.platform']/interface[@name='Platform']/method[@name='getAppSetId' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getAppSetId", "()Ljava/lang/String;", "GetGetAppSetIdHandler:Com.Zenteza.Ads.Internal.Platform.IPlatformInvoker, DraleRel")] get;
+			[global::Android.Runtime.Register ("getAppSetId", "()Ljava/lang/String;", "GetGetAppSetIdHandler:Com.Zenteza.Ads.Internal.Platform.IPlatformInvoker, ComZentezaAds")] get;
 		}
 
 		global::Java.Lang.Integer? AppSetIdScope {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.platform']/interface[@name='Platform']/method[@name='getAppSetIdScope' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getAppSetIdScope", "()Ljava/lang/Integer;", "GetGetAppSetIdScopeHandler:Com.Zenteza.Ads.Internal.Platform.IPlatformInvoker, DraleRel")] get;
+			[global::Android.Runtime.Register ("getAppSetIdScope", "()Ljava/lang/Integer;", "GetGetAppSetIdScopeHandler:Com.Zenteza.Ads.Internal.Platform.IPlatformInvoker, ComZentezaAds")] get;
 		}
 
 		string? CarrierName {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.platform']/interface[@name='Platform']/method[@name='getCarrierName' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getCarrierName", "()Ljava/lang/String;", "GetGetCarrierNameHandler:Com.Zenteza.Ads.Internal.Platform.IPlatformInvoker, DraleRel")] get;
+			[global::Android.Runtime.Register ("getCarrierName", "()Ljava/lang/String;", "GetGetCarrierNameHandler:Com.Zenteza.Ads.Internal.Platform.IPlatformInvoker, ComZentezaAds")] get;
 		}
 
 		bool IsAtLeastMinimumSDK {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.platform']/interface[@name='Platform']/method[@name='isAtLeastMinimumSDK' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("isAtLeastMinimumSDK", "()Z", "GetIsAtLeastMinimumSDKHandler:Com.Zenteza.Ads.Internal.Platform.IPlatformInvoker, DraleRel")] get;
+			[global::Android.Runtime.Register ("isAtLeastMinimumSDK", "()Z", "GetIsAtLeastMinimumSDKHandler:Com.Zenteza.Ads.Internal.Platform.IPlatformInvoker, ComZentezaAds")] get;
 		}
 
 		bool IsBatterySaverEnabled {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.platform']/interface[@name='Platform']/method[@name='isBatterySaverEnabled' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("isBatterySaverEnabled", "()Z", "GetIsBatterySaverEnabledHandler:Com.Zenteza.Ads.Internal.Platform.IPlatformInvoker, DraleRel")] get;
+			[global::Android.Runtime.Register ("isBatterySaverEnabled", "()Z", "GetIsBatterySaverEnabledHandler:Com.Zenteza.Ads.Internal.Platform.IPlatformInvoker, ComZentezaAds")] get;
 		}
 
 		bool IsSdCardPresent {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.platform']/interface[@name='Platform']/method[@name='isSdCardPresent' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("isSdCardPresent", "()Z", "GetIsSdCardPresentHandler:Com.Zenteza.Ads.Internal.Platform.IPlatformInvoker, DraleRel")] get;
+			[global::Android.Runtime.Register ("isSdCardPresent", "()Z", "GetIsSdCardPresentHandler:Com.Zenteza.Ads.Internal.Platform.IPlatformInvoker, ComZentezaAds")] get;
 		}
 
 		bool IsSideLoaded {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.platform']/interface[@name='Platform']/method[@name='isSideLoaded' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("isSideLoaded", "()Z", "GetIsSideLoadedHandler:Com.Zenteza.Ads.Internal.Platform.IPlatformInvoker, DraleRel")] get;
+			[global::Android.Runtime.Register ("isSideLoaded", "()Z", "GetIsSideLoadedHandler:Com.Zenteza.Ads.Internal.Platform.IPlatformInvoker, ComZentezaAds")] get;
 		}
 
 		bool IsSilentModeEnabled {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.platform']/interface[@name='Platform']/method[@name='isSilentModeEnabled' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("isSilentModeEnabled", "()Z", "GetIsSilentModeEnabledHandler:Com.Zenteza.Ads.Internal.Platform.IPlatformInvoker, DraleRel")] get;
+			[global::Android.Runtime.Register ("isSilentModeEnabled", "()Z", "GetIsSilentModeEnabledHandler:Com.Zenteza.Ads.Internal.Platform.IPlatformInvoker, ComZentezaAds")] get;
 		}
 
 		bool IsSoundEnabled {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.platform']/interface[@name='Platform']/method[@name='isSoundEnabled' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("isSoundEnabled", "()Z", "GetIsSoundEnabledHandler:Com.Zenteza.Ads.Internal.Platform.IPlatformInvoker, DraleRel")] get;
+			[global::Android.Runtime.Register ("isSoundEnabled", "()Z", "GetIsSoundEnabledHandler:Com.Zenteza.Ads.Internal.Platform.IPlatformInvoker, ComZentezaAds")] get;
 		}
 
 		string? UserAgent {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.platform']/interface[@name='Platform']/method[@name='getUserAgent' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getUserAgent", "()Ljava/lang/String;", "GetGetUserAgentHandler:Com.Zenteza.Ads.Internal.Platform.IPlatformInvoker, DraleRel")] get;
+			[global::Android.Runtime.Register ("getUserAgent", "()Ljava/lang/String;", "GetGetUserAgentHandler:Com.Zenteza.Ads.Internal.Platform.IPlatformInvoker, ComZentezaAds")] get;
 		}
 
 		float VolumeLevel {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.platform']/interface[@name='Platform']/method[@name='getVolumeLevel' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getVolumeLevel", "()F", "GetGetVolumeLevelHandler:Com.Zenteza.Ads.Internal.Platform.IPlatformInvoker, DraleRel")] get;
+			[global::Android.Runtime.Register ("getVolumeLevel", "()F", "GetGetVolumeLevelHandler:Com.Zenteza.Ads.Internal.Platform.IPlatformInvoker, ComZentezaAds")] get;
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.zenteza.ads.internal.platform']/class[@name='Platform.Companion']"

@@ -16,7 +16,7 @@ namespace Com.Zenteza.Ads.Internal.Protos {
 				// The connector string names the invoker type and the assembly DraleRel. Renaming
 				// either breaks the binding. The JNI signature "()J" must stay in step with the C#
 				// long type.
-				[Register ("getAt", "()J", "GetGetAtHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, DraleRel")]
+				[Register ("getAt", "()J", "GetGetAtHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
@@ -24,7 +24,7 @@ namespace Com.Zenteza.Ads.Internal.Protos {
 			string ConnectionType {
 				// "()Ljava/lang/String;" maps the Java String return to a C# string. Changing the
 				// C# type without changing this signature breaks the JNI lookup.
-				[Register ("getConnectionType", "()Ljava/lang/String;", "GetGetConnectionTypeHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, DraleRel")]
+				[Register ("getConnectionType", "()Ljava/lang/String;", "GetGetConnectionTypeHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
@@ -32,7 +32,7 @@ namespace Com.Zenteza.Ads.Internal.Protos {
 			global::Xamarin.Protobuf.Lite.ByteString ConnectionTypeBytes {
 				// This gives the same field as ConnectionType, but as a protobuf ByteString of its
 				// encoded bytes instead of a decoded string.
-				[Register ("getConnectionTypeBytes", "()Lcom/google/protobuf/ByteString;", "GetGetConnectionTypeBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, DraleRel")]
+				[Register ("getConnectionTypeBytes", "()Lcom/google/protobuf/ByteString;", "GetGetConnectionTypeBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
@@ -40,7 +40,7 @@ namespace Com.Zenteza.Ads.Internal.Protos {
 			string ConnectionTypeDetail {
 				// The Register name must match the Java getter exactly, because the runtime
 				// resolves methods by name plus signature.
-				[Register ("getConnectionTypeDetail", "()Ljava/lang/String;", "GetGetConnectionTypeDetailHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, DraleRel")]
+				[Register ("getConnectionTypeDetail", "()Ljava/lang/String;", "GetGetConnectionTypeDetailHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
@@ -48,43 +48,43 @@ namespace Com.Zenteza.Ads.Internal.Protos {
 			string ConnectionTypeDetailAndroid {
 				// This Android-specific detail is a separate field from ConnectionTypeDetail and
 				// has its own ByteString accessor.
-				[Register ("getConnectionTypeDetailAndroid", "()Ljava/lang/String;", "GetGetConnectionTypeDetailAndroidHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, DraleRel")]
+				[Register ("getConnectionTypeDetailAndroid", "()Ljava/lang/String;", "GetGetConnectionTypeDetailAndroidHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKErrorOrBuilder']/method[@name='getConnectionTypeDetailAndroidBytes' and count(parameter)=0]"
 			global::Xamarin.Protobuf.Lite.ByteString ConnectionTypeDetailAndroidBytes {
-				[Register ("getConnectionTypeDetailAndroidBytes", "()Lcom/google/protobuf/ByteString;", "GetGetConnectionTypeDetailAndroidBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, DraleRel")]
+				[Register ("getConnectionTypeDetailAndroidBytes", "()Lcom/google/protobuf/ByteString;", "GetGetConnectionTypeDetailAndroidBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKErrorOrBuilder']/method[@name='getConnectionTypeDetailBytes' and count(parameter)=0]"
 			global::Xamarin.Protobuf.Lite.ByteString ConnectionTypeDetailBytes {
-				[Register ("getConnectionTypeDetailBytes", "()Lcom/google/protobuf/ByteString;", "GetGetConnectionTypeDetailBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, DraleRel")]
+				[Register ("getConnectionTypeDetailBytes", "()Lcom/google/protobuf/ByteString;", "GetGetConnectionTypeDetailBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKErrorOrBuilder']/method[@name='getCreativeId' and count(parameter)=0]"
 			string CreativeId {
-				[Register ("getCreativeId", "()Ljava/lang/String;", "GetGetCreativeIdHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, DraleRel")]
+				[Register ("getCreativeId", "()Ljava/lang/String;", "GetGetCreativeIdHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKErrorOrBuilder']/method[@name='getCreativeIdBytes' and count(parameter)=0]"
 			global::Xamarin.Protobuf.Lite.ByteString CreativeIdBytes {
-				[Register ("getCreativeIdBytes", "()Lcom/google/protobuf/ByteString;", "GetGetCreativeIdBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, DraleRel")]
+				[Register ("getCreativeIdBytes", "()Lcom/google/protobuf/ByteString;", "GetGetCreativeIdBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKErrorOrBuilder']/method[@name='getEventId' and count(parameter)=0]"
 			string EventId {
-				[Register ("getEventId", "()Ljava/lang/String;", "GetGetEventIdHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, DraleRel")]
+				[Register ("getEventId", "()Ljava/lang/String;", "GetGetEventIdHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKErrorOrBuilder']/method[@name='getEventIdBytes' and count(parameter)=0]"
 			global::Xamarin.Protobuf.Lite.ByteString EventIdBytes {
-				[Register ("getEventIdBytes", "()Lcom/google/protobuf/ByteString;", "GetGetEventIdBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, DraleRel")]
+				[Register ("getEventIdBytes", "()Lcom/google/protobuf/ByteString;", "GetGetEventIdBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
@@ -92,79 +92,79 @@ namespace Com.Zenteza.Ads.Internal.Protos {
 			long IsHbPlacement {
 				// Despite the "Is" prefix, the JNI signature "()J" makes this a 64-bit long, not a
 				// bool. Callers must compare it numerically.
-				[Register ("getIsHbPlacement", "()J", "GetGetIsHbPlacementHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, DraleRel")]
+				[Register ("getIsHbPlacement", "()J", "GetGetIsHbPlacementHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKErrorOrBuilder']/method[@name='getMake' and count(parameter)=0]"
 			string Make {
-				[Register ("getMake", "()Ljava/lang/String;", "GetGetMakeHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, DraleRel")]
+				[Register ("getMake", "()Ljava/lang/String;", "GetGetMakeHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKErrorOrBuilder']/method[@name='getMakeBytes' and count(parameter)=0]"
 			global::Xamarin.Protobuf.Lite.ByteString MakeBytes {
-				[Register ("getMakeBytes", "()Lcom/google/protobuf/ByteString;", "GetGetMakeBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, DraleRel")]
+				[Register ("getMakeBytes", "()Lcom/google/protobuf/ByteString;", "GetGetMakeBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKErrorOrBuilder']/method[@name='getMessage' and count(parameter)=0]"
 			string Message {
-				[Register ("getMessage", "()Ljava/lang/String;", "GetGetMessageHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, DraleRel")]
+				[Register ("getMessage", "()Ljava/lang/String;", "GetGetMessageHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKErrorOrBuilder']/method[@name='getMessageBytes' and count(parameter)=0]"
 			global::Xamarin.Protobuf.Lite.ByteString MessageBytes {
-				[Register ("getMessageBytes", "()Lcom/google/protobuf/ByteString;", "GetGetMessageBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, DraleRel")]
+				[Register ("getMessageBytes", "()Lcom/google/protobuf/ByteString;", "GetGetMessageBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKErrorOrBuilder']/method[@name='getModel' and count(parameter)=0]"
 			string Model {
-				[Register ("getModel", "()Ljava/lang/String;", "GetGetModelHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, DraleRel")]
+				[Register ("getModel", "()Ljava/lang/String;", "GetGetModelHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKErrorOrBuilder']/method[@name='getModelBytes' and count(parameter)=0]"
 			global::Xamarin.Protobuf.Lite.ByteString ModelBytes {
-				[Register ("getModelBytes", "()Lcom/google/protobuf/ByteString;", "GetGetModelBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, DraleRel")]
+				[Register ("getModelBytes", "()Lcom/google/protobuf/ByteString;", "GetGetModelBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKErrorOrBuilder']/method[@name='getOs' and count(parameter)=0]"
 			string Os {
-				[Register ("getOs", "()Ljava/lang/String;", "GetGetOsHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, DraleRel")]
+				[Register ("getOs", "()Ljava/lang/String;", "GetGetOsHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKErrorOrBuilder']/method[@name='getOsBytes' and count(parameter)=0]"
 			global::Xamarin.Protobuf.Lite.ByteString OsBytes {
-				[Register ("getOsBytes", "()Lcom/google/protobuf/ByteString;", "GetGetOsBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, DraleRel")]
+				[Register ("getOsBytes", "()Lcom/google/protobuf/ByteString;", "GetGetOsBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKErrorOrBuilder']/method[@name='getOsVersion' and count(parameter)=0]"
 			string OsVersion {
-				[Register ("getOsVersion", "()Ljava/lang/String;", "GetGetOsVersionHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, DraleRel")]
+				[Register ("getOsVersion", "()Ljava/lang/String;", "GetGetOsVersionHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKErrorOrBuilder']/method[@name='getOsVersionBytes' and count(parameter)=0]"
 			global::Xamarin.Protobuf.Lite.ByteString OsVersionBytes {
-				[Register ("getOsVersionBytes", "()Lcom/google/protobuf/ByteString;", "GetGetOsVersionBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, DraleRel")]
+				[Register ("getOsVersionBytes", "()Lcom/google/protobuf/ByteString;", "GetGetOsVersionBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKErrorOrBuilder']/method[@name='getPlacementReferenceId' and count(parameter)=0]"
 			string PlacementReferenceId {
-				[Register ("getPlacementReferenceId", "()Ljava/lang/String;", "GetGetPlacementReferenceIdHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, DraleRel")]
+				[Register ("getPlacementReferenceId", "()Ljava/lang/String;", "GetGetPlacementReferenceIdHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKErrorOrBuilder']/method[@name='getPlacementReferenceIdBytes' and count(parameter)=0]"
 			global::Xamarin.Protobuf.Lite.ByteString PlacementReferenceIdBytes {
-				[Register ("getPlacementReferenceIdBytes", "()Lcom/google/protobuf/ByteString;", "GetGetPlacementReferenceIdBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, DraleRel")]
+				[Register ("getPlacementReferenceIdBytes", "()Lcom/google/protobuf/ByteString;", "GetGetPlacementReferenceIdBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
@@ -172,13 +172,13 @@ namespace Com.Zenteza.Ads.Internal.Protos {
 			int ReasonValue {
 				// This is the raw int of the reason field, not a typed enum. Numbers the C# side
 				// does not know still arrive unchanged.
-				[Register ("getReasonValue", "()I", "GetGetReasonValueHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, DraleRel")]
+				[Register ("getReasonValue", "()I", "GetGetReasonValueHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKErrorOrBuilder']/method[@name='getSessionId' and count(parameter)=0]"
 			string SessionId {
-				[Register ("getSessionId", "()Ljava/lang/String;", "GetGetSessionIdHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, DraleRel")]
+				[Register ("getSessionId", "()Ljava/lang/String;", "GetGetSessionIdHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
@@ -186,7 +186,7 @@ namespace Com.Zenteza.Ads.Internal.Protos {
 			global::Xamarin.Protobuf.Lite.ByteString SessionIdBytes {
 				// Every string field in this interface has a matching *Bytes accessor over the
 				// same data. Keep the pairs together when adding fields.
-				[Register ("getSessionIdBytes", "()Lcom/google/protobuf/ByteString;", "GetGetSessionIdBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, DraleRel")]
+				[Register ("getSessionIdBytes", "()Lcom/google/protobuf/ByteString;", "GetGetSessionIdBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 		}
@@ -200,67 +200,67 @@ namespace Com.Zenteza.Ads.Internal.Protos {
 				// The metric record repeats the device, connection and placement getters of the
 				// error record. It uses its own invoker type in the connector, so the two
 				// interfaces are not interchangeable.
-				[Register ("getConnectionType", "()Ljava/lang/String;", "GetGetConnectionTypeHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, DraleRel")]
+				[Register ("getConnectionType", "()Ljava/lang/String;", "GetGetConnectionTypeHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKMetricOrBuilder']/method[@name='getConnectionTypeBytes' and count(parameter)=0]"
 			global::Xamarin.Protobuf.Lite.ByteString ConnectionTypeBytes {
-				[Register ("getConnectionTypeBytes", "()Lcom/google/protobuf/ByteString;", "GetGetConnectionTypeBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, DraleRel")]
+				[Register ("getConnectionTypeBytes", "()Lcom/google/protobuf/ByteString;", "GetGetConnectionTypeBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKMetricOrBuilder']/method[@name='getConnectionTypeDetail' and count(parameter)=0]"
 			string ConnectionTypeDetail {
-				[Register ("getConnectionTypeDetail", "()Ljava/lang/String;", "GetGetConnectionTypeDetailHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, DraleRel")]
+				[Register ("getConnectionTypeDetail", "()Ljava/lang/String;", "GetGetConnectionTypeDetailHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKMetricOrBuilder']/method[@name='getConnectionTypeDetailBytes' and count(parameter)=0]"
 			global::Xamarin.Protobuf.Lite.ByteString ConnectionTypeDetailBytes {
-				[Register ("getConnectionTypeDetailBytes", "()Lcom/google/protobuf/ByteString;", "GetGetConnectionTypeDetailBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, DraleRel")]
+				[Register ("getConnectionTypeDetailBytes", "()Lcom/google/protobuf/ByteString;", "GetGetConnectionTypeDetailBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKMetricOrBuilder']/method[@name='getCreativeId' and count(parameter)=0]"
 			string CreativeId {
-				[Register ("getCreativeId", "()Ljava/lang/String;", "GetGetCreativeIdHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, DraleRel")]
+				[Register ("getCreativeId", "()Ljava/lang/String;", "GetGetCreativeIdHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKMetricOrBuilder']/method[@name='getCreativeIdBytes' and count(parameter)=0]"
 			global::Xamarin.Protobuf.Lite.ByteString CreativeIdBytes {
-				[Register ("getCreativeIdBytes", "()Lcom/google/protobuf/ByteString;", "GetGetCreativeIdBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, DraleRel")]
+				[Register ("getCreativeIdBytes", "()Lcom/google/protobuf/ByteString;", "GetGetCreativeIdBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKMetricOrBuilder']/method[@name='getEventId' and count(parameter)=0]"
 			string EventId {
-				[Register ("getEventId", "()Ljava/lang/String;", "GetGetEventIdHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, DraleRel")]
+				[Register ("getEventId", "()Ljava/lang/String;", "GetGetEventIdHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKMetricOrBuilder']/method[@name='getEventIdBytes' and count(parameter)=0]"
 			global::Xamarin.Protobuf.Lite.ByteString EventIdBytes {
-				[Register ("getEventIdBytes", "()Lcom/google/protobuf/ByteString;", "GetGetEventIdBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, DraleRel")]
+				[Register ("getEventIdBytes", "()Lcom/google/protobuf/ByteString;", "GetGetEventIdBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKMetricOrBuilder']/method[@name='getIsHbPlacement' and count(parameter)=0]"
 			long IsHbPlacement {
-				[Register ("getIsHbPlacement", "()J", "GetGetIsHbPlacementHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, DraleRel")]
+				[Register ("getIsHbPlacement", "()J", "GetGetIsHbPlacementHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKMetricOrBuilder']/method[@name='getMake' and count(parameter)=0]"
 			string Make {
-				[Register ("getMake", "()Ljava/lang/String;", "GetGetMakeHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, DraleRel")]
+				[Register ("getMake", "()Ljava/lang/String;", "GetGetMakeHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKMetricOrBuilder']/method[@name='getMakeBytes' and count(parameter)=0]"
 			global::Xamarin.Protobuf.Lite.ByteString MakeBytes {
-				[Register ("getMakeBytes", "()Lcom/google/protobuf/ByteString;", "GetGetMakeBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, DraleRel")]
+				[Register ("getMakeBytes", "()Lcom/google/protobuf/ByteString;", "GetGetMakeBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
@@ -268,73 +268,73 @@ namespace Com.Zenteza.Ads.Internal.Protos {
 			string Meta {
 				// Meta exists only on the metric record and has no counterpart in
 				// ISDKErrorOrBuilder.
-				[Register ("getMeta", "()Ljava/lang/String;", "GetGetMetaHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, DraleRel")]
+				[Register ("getMeta", "()Ljava/lang/String;", "GetGetMetaHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKMetricOrBuilder']/method[@name='getMetaBytes' and count(parameter)=0]"
 			global::Xamarin.Protobuf.Lite.ByteString MetaBytes {
-				[Register ("getMetaBytes", "()Lcom/google/protobuf/ByteString;", "GetGetMetaBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, DraleRel")]
+				[Register ("getMetaBytes", "()Lcom/google/protobuf/ByteString;", "GetGetMetaBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKMetricOrBuilder']/method[@name='getModel' and count(parameter)=0]"
 			string Model {
-				[Register ("getModel", "()Ljava/lang/String;", "GetGetModelHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, DraleRel")]
+				[Register ("getModel", "()Ljava/lang/String;", "GetGetModelHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKMetricOrBuilder']/method[@name='getModelBytes' and count(parameter)=0]"
 			global::Xamarin.Protobuf.Lite.ByteString ModelBytes {
-				[Register ("getModelBytes", "()Lcom/google/protobuf/ByteString;", "GetGetModelBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, DraleRel")]
+				[Register ("getModelBytes", "()Lcom/google/protobuf/ByteString;", "GetGetModelBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKMetricOrBuilder']/method[@name='getOs' and count(parameter)=0]"
 			string Os {
-				[Register ("getOs", "()Ljava/lang/String;", "GetGetOsHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, DraleRel")]
+				[Register ("getOs", "()Ljava/lang/String;", "GetGetOsHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKMetricOrBuilder']/method[@name='getOsBytes' and count(parameter)=0]"
 			global::Xamarin.Protobuf.Lite.ByteString OsBytes {
-				[Register ("getOsBytes", "()Lcom/google/protobuf/ByteString;", "GetGetOsBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, DraleRel")]
+				[Register ("getOsBytes", "()Lcom/google/protobuf/ByteString;", "GetGetOsBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKMetricOrBuilder']/method[@name='getOsVersion' and count(parameter)=0]"
 			string OsVersion {
-				[Register ("getOsVersion", "()Ljava/lang/String;", "GetGetOsVersionHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, DraleRel")]
+				[Register ("getOsVersion", "()Ljava/lang/String;", "GetGetOsVersionHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKMetricOrBuilder']/method[@name='getOsVersionBytes' and count(parameter)=0]"
 			global::Xamarin.Protobuf.Lite.ByteString OsVersionBytes {
-				[Register ("getOsVersionBytes", "()Lcom/google/protobuf/ByteString;", "GetGetOsVersionBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, DraleRel")]
+				[Register ("getOsVersionBytes", "()Lcom/google/protobuf/ByteString;", "GetGetOsVersionBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKMetricOrBuilder']/method[@name='getPlacementReferenceId' and count(parameter)=0]"
 			string PlacementReferenceId {
-				[Register ("getPlacementReferenceId", "()Ljava/lang/String;", "GetGetPlacementReferenceIdHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, DraleRel")]
+				[Register ("getPlacementReferenceId", "()Ljava/lang/String;", "GetGetPlacementReferenceIdHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKMetricOrBuilder']/method[@name='getPlacementReferenceIdBytes' and count(parameter)=0]"
 			global::Xamarin.Protobuf.Lite.ByteString PlacementReferenceIdBytes {
-				[Register ("getPlacementReferenceIdBytes", "()Lcom/google/protobuf/ByteString;", "GetGetPlacementReferenceIdBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, DraleRel")]
+				[Register ("getPlacementReferenceIdBytes", "()Lcom/google/protobuf/ByteString;", "GetGetPlacementReferenceIdBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKMetricOrBuilder']/method[@name='getSessionId' and count(parameter)=0]"
 			string SessionId {
-				[Register ("getSessionId", "()Ljava/lang/String;", "GetGetSessionIdHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, DraleRel")]
+				[Register ("getSessionId", "()Ljava/lang/String;", "GetGetSessionIdHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKMetricOrBuilder']/method[@name='getSessionIdBytes' and count(parameter)=0]"
 			global::Xamarin.Protobuf.Lite.ByteString SessionIdBytes {
-				[Register ("getSessionIdBytes", "()Lcom/google/protobuf/ByteString;", "GetGetSessionIdBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, DraleRel")]
+				[Register ("getSessionIdBytes", "()Lcom/google/protobuf/ByteString;", "GetGetSessionIdBytesHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
@@ -342,7 +342,7 @@ namespace Com.Zenteza.Ads.Internal.Protos {
 			int TypeValue {
 				// This is the raw int of the metric type, returned unconverted just as ReasonValue
 				// is on the error record.
-				[Register ("getTypeValue", "()I", "GetGetTypeValueHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, DraleRel")]
+				[Register ("getTypeValue", "()I", "GetGetTypeValueHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
@@ -350,7 +350,7 @@ namespace Com.Zenteza.Ads.Internal.Protos {
 			long Value {
 				// The metric's numeric value is a 64-bit long ("()J"), so large counts or
 				// durations do not overflow an int.
-				[Register ("getValue", "()J", "GetGetValueHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, DraleRel")]
+				[Register ("getValue", "()J", "GetGetValueHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKMetricOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 		}

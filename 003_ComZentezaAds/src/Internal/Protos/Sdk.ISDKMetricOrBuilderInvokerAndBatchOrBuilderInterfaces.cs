@@ -453,7 +453,7 @@ namespace Com.Zenteza.Ads.Internal.Protos {
 		public interface ISDKErrorBatchOrBuilder : global::Xamarin.Protobuf.Lite.IMessageLiteOrBuilder {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKErrorBatchOrBuilder']/method[@name='getErrors' and count(parameter)=1 and parameter[1][@type='int']]"
-			[Register ("getErrors", "(I)Lcom/zenteza/ads/internal/protos/Sdk$SDKError;", "GetGetErrors_IHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorBatchOrBuilderInvoker, DraleRel")]
+			[Register ("getErrors", "(I)Lcom/zenteza/ads/internal/protos/Sdk$SDKError;", "GetGetErrors_IHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorBatchOrBuilderInvoker, ComZentezaAds")]
 			global::Com.Zenteza.Ads.Internal.Protos.Sdk.SDKError GetErrors (int p0);
 
 			/// <summary>
@@ -462,7 +462,7 @@ namespace Com.Zenteza.Ads.Internal.Protos {
 			/// </summary>
 			int ErrorsCount {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKErrorBatchOrBuilder']/method[@name='getErrorsCount' and count(parameter)=0]"
-				[Register ("getErrorsCount", "()I", "GetGetErrorsCountHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorBatchOrBuilderInvoker, DraleRel")]
+				[Register ("getErrorsCount", "()I", "GetGetErrorsCountHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorBatchOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
@@ -472,7 +472,7 @@ namespace Com.Zenteza.Ads.Internal.Protos {
 			/// </summary>
 			global::System.Collections.Generic.IList<global::Com.Zenteza.Ads.Internal.Protos.Sdk.SDKError> ErrorsList {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKErrorBatchOrBuilder']/method[@name='getErrorsList' and count(parameter)=0]"
-				[Register ("getErrorsList", "()Ljava/util/List;", "GetGetErrorsListHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorBatchOrBuilderInvoker, DraleRel")]
+				[Register ("getErrorsList", "()Ljava/util/List;", "GetGetErrorsListHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorBatchOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 		}
@@ -482,7 +482,7 @@ namespace Com.Zenteza.Ads.Internal.Protos {
 		public interface IMetricBatchOrBuilder : global::Xamarin.Protobuf.Lite.IMessageLiteOrBuilder {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='MetricBatchOrBuilder']/method[@name='getMetrics' and count(parameter)=1 and parameter[1][@type='int']]"
-			[Register ("getMetrics", "(I)Lcom/zenteza/ads/internal/protos/Sdk$SDKMetric;", "GetGetMetrics_IHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/IMetricBatchOrBuilderInvoker, DraleRel")]
+			[Register ("getMetrics", "(I)Lcom/zenteza/ads/internal/protos/Sdk$SDKMetric;", "GetGetMetrics_IHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/IMetricBatchOrBuilderInvoker, ComZentezaAds")]
 			global::Com.Zenteza.Ads.Internal.Protos.Sdk.SDKMetric GetMetrics (int p0);
 
 			/// <summary>
@@ -491,7 +491,7 @@ namespace Com.Zenteza.Ads.Internal.Protos {
 			/// </summary>
 			int MetricsCount {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='MetricBatchOrBuilder']/method[@name='getMetricsCount' and count(parameter)=0]"
-				[Register ("getMetricsCount", "()I", "GetGetMetricsCountHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/IMetricBatchOrBuilderInvoker, DraleRel")]
+				[Register ("getMetricsCount", "()I", "GetGetMetricsCountHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/IMetricBatchOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 
@@ -501,7 +501,7 @@ namespace Com.Zenteza.Ads.Internal.Protos {
 			/// </summary>
 			global::System.Collections.Generic.IList<global::Com.Zenteza.Ads.Internal.Protos.Sdk.SDKMetric> MetricsList {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='MetricBatchOrBuilder']/method[@name='getMetricsList' and count(parameter)=0]"
-				[Register ("getMetricsList", "()Ljava/util/List;", "GetGetMetricsListHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/IMetricBatchOrBuilderInvoker, DraleRel")]
+				[Register ("getMetricsList", "()Ljava/util/List;", "GetGetMetricsListHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/IMetricBatchOrBuilderInvoker, ComZentezaAds")]
 				get;
 			}
 		}

@@ -17,7 +17,7 @@ namespace Com.Zenteza.Ads.Internal.Task {
 		/// The JNI signature must match the Java method exactly or the binding fails when the method is
 		/// resolved. The returned int is one of the Success, Failure or Reschedule codes.
 		/// </summary>
-		[Register("onRunJob", "(Landroid/os/Bundle;Lcom/zenteza/ads/internal/task/JobRunner;)I", "GetOnRunJob_Landroid_os_Bundle_Lcom_zenteza_ads_internal_task_JobRunner_Handler:Com.Zenteza.Ads.Internal.Task.IJobInvoker, DraleRel")]
+		[Register("onRunJob", "(Landroid/os/Bundle;Lcom/zenteza/ads/internal/task/JobRunner;)I", "GetOnRunJob_Landroid_os_Bundle_Lcom_zenteza_ads_internal_task_JobRunner_Handler:Com.Zenteza.Ads.Internal.Task.IJobInvoker, ComZentezaAds")]
 		int OnRunJob (global::Android.OS.Bundle? bundle, global::Com.Zenteza.Ads.Internal.Task.IJobRunner jobRunner);
 
 

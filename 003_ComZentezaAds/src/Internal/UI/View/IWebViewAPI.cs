@@ -10,27 +10,27 @@ namespace Com.Zenteza.Ads.Internal.UI.View
 	{
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.ui.view']/interface[@name='WebViewAPI']/method[@name='notifyPropertiesChange' and count(parameter)=1 and parameter[1][@type='boolean']]"
-		[global::Android.Runtime.Register ("notifyPropertiesChange", "(Z)V", "GetNotifyPropertiesChange_ZHandler:Com.Zenteza.Ads.Internal.UI.View.IWebViewAPIInvoker, DraleRel")]
+		[global::Android.Runtime.Register ("notifyPropertiesChange", "(Z)V", "GetNotifyPropertiesChange_ZHandler:Com.Zenteza.Ads.Internal.UI.View.IWebViewAPIInvoker, ComZentezaAds")]
 		void NotifyPropertiesChange (bool skipCmdQueue);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.ui.view']/interface[@name='WebViewAPI']/method[@name='setAdVisibility' and count(parameter)=1 and parameter[1][@type='boolean']]"
-		[global::Android.Runtime.Register ("setAdVisibility", "(Z)V", "GetSetAdVisibility_ZHandler:Com.Zenteza.Ads.Internal.UI.View.IWebViewAPIInvoker, DraleRel")]
+		[global::Android.Runtime.Register ("setAdVisibility", "(Z)V", "GetSetAdVisibility_ZHandler:Com.Zenteza.Ads.Internal.UI.View.IWebViewAPIInvoker, ComZentezaAds")]
 		void SetAdVisibility (bool isViewable);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.ui.view']/interface[@name='WebViewAPI']/method[@name='setConsentStatus' and count(parameter)=5 and parameter[1][@type='boolean'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='java.lang.String']]"
-		[global::Android.Runtime.Register ("setConsentStatus", "(ZLjava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetSetConsentStatus_ZLjava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler:Com.Zenteza.Ads.Internal.UI.View.IWebViewAPIInvoker, DraleRel")]
+		[global::Android.Runtime.Register ("setConsentStatus", "(ZLjava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetSetConsentStatus_ZLjava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler:Com.Zenteza.Ads.Internal.UI.View.IWebViewAPIInvoker, ComZentezaAds")]
 		void SetConsentStatus (bool collectedConsent, string? title, string? message, string? accept, string? deny);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.ui.view']/interface[@name='WebViewAPI']/method[@name='setErrorHandler' and count(parameter)=1 and parameter[1][@type='com.zenteza.ads.internal.ui.view.WebViewAPI.WebClientErrorHandler']]"
-		[global::Android.Runtime.Register ("setErrorHandler", "(Lcom/zenteza/ads/internal/ui/view/WebViewAPI$WebClientErrorHandler;)V", "GetSetErrorHandler_Lcom_zenteza_ads_internal_ui_view_WebViewAPI_WebClientErrorHandler_Handler:Com.Zenteza.Ads.Internal.UI.View.IWebViewAPIInvoker, DraleRel")]
+		[global::Android.Runtime.Register ("setErrorHandler", "(Lcom/zenteza/ads/internal/ui/view/WebViewAPI$WebClientErrorHandler;)V", "GetSetErrorHandler_Lcom_zenteza_ads_internal_ui_view_WebViewAPI_WebClientErrorHandler_Handler:Com.Zenteza.Ads.Internal.UI.View.IWebViewAPIInvoker, ComZentezaAds")]
 		void SetErrorHandler (global::Com.Zenteza.Ads.Internal.UI.View.IWebViewAPI.IWebClientErrorHandler? errorHandler);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.ui.view']/interface[@name='WebViewAPI']/method[@name='setMraidDelegate' and count(parameter)=1 and parameter[1][@type='com.zenteza.ads.internal.ui.view.WebViewAPI.MraidDelegate']]"
-		[global::Android.Runtime.Register ("setMraidDelegate", "(Lcom/zenteza/ads/internal/ui/view/WebViewAPI$MraidDelegate;)V", "GetSetMraidDelegate_Lcom_zenteza_ads_internal_ui_view_WebViewAPI_MraidDelegate_Handler:Com.Zenteza.Ads.Internal.UI.View.IWebViewAPIInvoker, DraleRel")]
+		[global::Android.Runtime.Register ("setMraidDelegate", "(Lcom/zenteza/ads/internal/ui/view/WebViewAPI$MraidDelegate;)V", "GetSetMraidDelegate_Lcom_zenteza_ads_internal_ui_view_WebViewAPI_MraidDelegate_Handler:Com.Zenteza.Ads.Internal.UI.View.IWebViewAPIInvoker, ComZentezaAds")]
 		void SetMraidDelegate (global::Com.Zenteza.Ads.Internal.UI.View.IWebViewAPI.IMraidDelegate? mraidDelegate);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.ui.view']/interface[@name='WebViewAPI']/method[@name='setWebViewObserver' and count(parameter)=1 and parameter[1][@type='com.zenteza.ads.internal.omsdk.WebViewObserver']]"
-		[global::Android.Runtime.Register ("setWebViewObserver", "(Lcom/zenteza/ads/internal/omsdk/WebViewObserver;)V", "GetSetWebViewObserver_Lcom_zenteza_ads_internal_omsdk_WebViewObserver_Handler:Com.Zenteza.Ads.Internal.UI.View.IWebViewAPIInvoker, DraleRel")]
+		[global::Android.Runtime.Register ("setWebViewObserver", "(Lcom/zenteza/ads/internal/omsdk/WebViewObserver;)V", "GetSetWebViewObserver_Lcom_zenteza_ads_internal_omsdk_WebViewObserver_Handler:Com.Zenteza.Ads.Internal.UI.View.IWebViewAPIInvoker, ComZentezaAds")]
 		void SetWebViewObserver (global::Com.Zenteza.Ads.Internal.Omsdk.IWebViewObserver? webViewObserver);
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.zenteza.ads.internal.ui.view']/interface[@name='WebViewAPI']/interface[@name='MraidDelegate']"
@@ -83,15 +83,15 @@ namespace Com.Zenteza.Ads.Internal.UI.View
 		{
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.ui.view']/interface[@name='WebViewAPI']/interface[@name='WebClientErrorHandler']/method[@name='onReceivedError' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='boolean']]"
-			[global::Android.Runtime.Register ("onReceivedError", "(Ljava/lang/String;Z)V", "GetOnReceivedError_Ljava_lang_String_ZHandler:Com.Zenteza.Ads.Internal.UI.View.IWebViewAPI/IWebClientErrorHandlerInvoker, DraleRel")]
+			[global::Android.Runtime.Register ("onReceivedError", "(Ljava/lang/String;Z)V", "GetOnReceivedError_Ljava_lang_String_ZHandler:Com.Zenteza.Ads.Internal.UI.View.IWebViewAPI/IWebClientErrorHandlerInvoker, ComZentezaAds")]
 			void OnReceivedError (string? errorDesc, bool didCrash);
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.ui.view']/interface[@name='WebViewAPI']/interface[@name='WebClientErrorHandler']/method[@name='onRenderProcessUnresponsive' and count(parameter)=2 and parameter[1][@type='android.webkit.WebView'] and parameter[2][@type='android.webkit.WebViewRenderProcess']]"
-			[global::Android.Runtime.Register ("onRenderProcessUnresponsive", "(Landroid/webkit/WebView;Landroid/webkit/WebViewRenderProcess;)V", "GetOnRenderProcessUnresponsive_Landroid_webkit_WebView_Landroid_webkit_WebViewRenderProcess_Handler:Com.Zenteza.Ads.Internal.UI.View.IWebViewAPI/IWebClientErrorHandlerInvoker, DraleRel")]
+			[global::Android.Runtime.Register ("onRenderProcessUnresponsive", "(Landroid/webkit/WebView;Landroid/webkit/WebViewRenderProcess;)V", "GetOnRenderProcessUnresponsive_Landroid_webkit_WebView_Landroid_webkit_WebViewRenderProcess_Handler:Com.Zenteza.Ads.Internal.UI.View.IWebViewAPI/IWebClientErrorHandlerInvoker, ComZentezaAds")]
 			void OnRenderProcessUnresponsive (global::Android.Webkit.WebView? webView, global::Android.Webkit.WebViewRenderProcess? webViewRenderProcess);
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.ui.view']/interface[@name='WebViewAPI']/interface[@name='WebClientErrorHandler']/method[@name='onWebRenderingProcessGone' and count(parameter)=2 and parameter[1][@type='android.webkit.WebView'] and parameter[2][@type='java.lang.Boolean']]"
-			[global::Android.Runtime.Register ("onWebRenderingProcessGone", "(Landroid/webkit/WebView;Ljava/lang/Boolean;)Z", "GetOnWebRenderingProcessGone_Landroid_webkit_WebView_Ljava_lang_Boolean_Handler:Com.Zenteza.Ads.Internal.UI.View.IWebViewAPI/IWebClientErrorHandlerInvoker, DraleRel")]
+			[global::Android.Runtime.Register ("onWebRenderingProcessGone", "(Landroid/webkit/WebView;Ljava/lang/Boolean;)Z", "GetOnWebRenderingProcessGone_Landroid_webkit_WebView_Ljava_lang_Boolean_Handler:Com.Zenteza.Ads.Internal.UI.View.IWebViewAPI/IWebClientErrorHandlerInvoker, ComZentezaAds")]
 			bool OnWebRenderingProcessGone (global::Android.Webkit.WebView? view, global::Java.Lang.Boolean? p1);
 
 		}

@@ -145,7 +145,7 @@ namespace Com.Zenteza.Ads.Internal.UI.View {
 		public interface ICloseDelegate : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.ui.view']/class[@name='MRAIDAdWidget']/interface[@name='MRAIDAdWidget.CloseDelegate']/method[@name='close' and count(parameter)=0]"
-			[Register ("close", "()V", "GetCloseHandler:Com.Zenteza.Ads.Internal.UI.View.MRAIDAdWidget/ICloseDelegateInvoker, DraleRel")]
+			[Register ("close", "()V", "GetCloseHandler:Com.Zenteza.Ads.Internal.UI.View.MRAIDAdWidget/ICloseDelegateInvoker, ComZentezaAds")]
 			void Close ();
 		}
 
@@ -472,7 +472,7 @@ namespace Com.Zenteza.Ads.Internal.UI.View {
 		public interface IOnViewTouchListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.ui.view']/class[@name='MRAIDAdWidget']/interface[@name='MRAIDAdWidget.OnViewTouchListener']/method[@name='onTouch' and count(parameter)=1 and parameter[1][@type='android.view.MotionEvent']]"
-			[Register ("onTouch", "(Landroid/view/MotionEvent;)Z", "GetOnTouch_Landroid_view_MotionEvent_Handler:Com.Zenteza.Ads.Internal.UI.View.MRAIDAdWidget/IOnViewTouchListenerInvoker, DraleRel")]
+			[Register ("onTouch", "(Landroid/view/MotionEvent;)Z", "GetOnTouch_Landroid_view_MotionEvent_Handler:Com.Zenteza.Ads.Internal.UI.View.MRAIDAdWidget/IOnViewTouchListenerInvoker, ComZentezaAds")]
 			bool OnTouch (global::Android.Views.MotionEvent? e);
 		}
   
@@ -652,7 +652,7 @@ namespace Com.Zenteza.Ads.Internal.UI.View {
 		public interface IOrientationDelegate : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.ui.view']/class[@name='MRAIDAdWidget']/interface[@name='MRAIDAdWidget.OrientationDelegate']/method[@name='setOrientation' and count(parameter)=1 and parameter[1][@type='int']]"
-			[Register ("setOrientation", "(I)V", "GetSetOrientation_IHandler:Com.Zenteza.Ads.Internal.UI.View.MRAIDAdWidget/IOrientationDelegateInvoker, DraleRel")]
+			[Register ("setOrientation", "(I)V", "GetSetOrientation_IHandler:Com.Zenteza.Ads.Internal.UI.View.MRAIDAdWidget/IOrientationDelegateInvoker, ComZentezaAds")]
 			void SetOrientation (int orientation);
 		}
 

@@ -357,7 +357,7 @@ namespace Com.Iab.Omid.Library.Zenteza.Adsession {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.iab.omid.library.zenteza.adsession']/class[@name='JavaScriptSessionService']/interface[@name='TearDownHandler']/method[@name='onTearDown' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2067:'target method' argument does not satisfy 'DynamicallyAccessedMemberTypes.PublicMethods' in call to 'System.Type.GetMethod(String, BindingFlags, Binder, CallingConventions, Type[], ParameterModifier[])'. The return value of method 'System.Type.GetType()' does not have matching annotations. The source value must declare at least the same requirements as those declared on the target location it is assigned to.", Justification="Interface methods are preserved via the `[Register]` attribute on the interface.")]
-			[global::Android.Runtime.Register ("onTearDown", "(Z)V", "GetOnTearDown_ZHandler:Com.Iab.Omid.Library.Zenteza.Adsession.JavaScriptSessionService/ITearDownHandlerInvoker, DraleRel")]
+			[global::Android.Runtime.Register ("onTearDown", "(Z)V", "GetOnTearDown_ZHandler:Com.Iab.Omid.Library.Zenteza.Adsession.JavaScriptSessionService/ITearDownHandlerInvoker, ComZentezaAds")]
 			void OnTearDown (bool p0);
 
 		}
