@@ -13,7 +13,7 @@ namespace Com.Zenteza.Ads.Internal.Protos {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.ads.internal.protos']/class[@name='Sdk']/interface[@name='SDKErrorOrBuilder']/method[@name='getAt' and count(parameter)=0]"
 			long At {
-				// The connector string names the invoker type and the assembly DraleRel. Renaming
+				// The connector string names the invoker type and the assembly ComZentezaAds. Renaming
 				// either breaks the binding. The JNI signature "()J" must stay in step with the C#
 				// long type.
 				[Register ("getAt", "()J", "GetGetAtHandler:Com.Zenteza.Ads.Internal.Protos.Sdk/ISDKErrorOrBuilderInvoker, ComZentezaAds")]
