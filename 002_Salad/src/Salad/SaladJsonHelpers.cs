@@ -90,7 +90,8 @@ namespace Salad
             }
             else
             {
-                return obj[key] == null || obj[key].Type == JTokenType.Null ? null : obj[key].ToString();
+                // A present key always holds a token; a JSON null is a token of type Null.
+                return obj[key].Type == JTokenType.Null ? null : obj[key].ToString();
             }
         }
 
