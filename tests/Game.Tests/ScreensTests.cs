@@ -335,7 +335,7 @@ namespace Game.Tests
                 app.OnMain(() => help.OnClick());
                 app.WaitUntil(() => menu._instructions.Visible);
                 Assert.True(Shown());
-                Assert.Equal("file://" + Path.Combine(app.DataDir, "external-cache", "instructions.html"), page.Url);
+                Assert.Equal("file://" + Path.Combine(app.DataDir, "cache", "instructions.html"), page.Url);
                 Assert.True(File.Exists(page.Url.Substring("file://".Length)));
 
                 if (i == 0)

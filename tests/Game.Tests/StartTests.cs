@@ -43,7 +43,7 @@ namespace Game.Tests
 		{
 			string dataDir = Directory.CreateTempSubdirectory ("game-tests-").FullName;
 			// A folder where the cache's version file belongs makes the copy fail.
-			Directory.CreateDirectory (Path.Combine (dataDir, "external-cache", "ver"));
+			Directory.CreateDirectory (Path.Combine (dataDir, "cache", "ver"));
 			using GameApp app = Start (dataDir);
 			app.WaitUntil (() => AssetHelper.Loaded);
 		}

@@ -201,9 +201,9 @@ namespace Salad
 
     void LoadInstructionsHtml()
     {
-      // Reads the files CopyInstructionsFiles placed in the external cache. A page for the
+      // Reads the files CopyInstructionsFiles placed in the app's own cache. A page for the
       // language, such as instructions.fr.html, is preferred; otherwise instructions.html is used.
-      String instructionsDir = parent.Context.ExternalCacheDir.AbsolutePath;
+      String instructionsDir = parent.Context.CacheDir.AbsolutePath;
       String lang = CultureInfo.DefaultThreadCurrentCulture.TwoLetterISOLanguageName;
       File f = new File(instructionsDir + "/instructions." + lang + ".html");
       if (!f.Exists())
@@ -322,7 +322,7 @@ namespace Salad
         {
           // The "ver" file records the app version whose files were copied; a different version
           // forces every file to be copied again.
-          File versionFile = new File(parent.Context.ExternalCacheDir, "ver");
+          File versionFile = new File(parent.Context.CacheDir, "ver");
           String savedVersion = "";
           bool newVersion = false;
           if (versionFile.Exists())
@@ -354,7 +354,7 @@ namespace Salad
 
           foreach (String name in parent.Context.Assets.List(dirName))
           {
-            File outFile = new File(parent.Context.ExternalCacheDir, name);
+            File outFile = new File(parent.Context.CacheDir, name);
             // When the version is unchanged, only missing files are copied, for example after the
             // cache was cleared.
             if (newVersion || !outFile.Exists())

@@ -32,6 +32,8 @@ namespace Android.Content
 
 		public PackageManager PackageManager => new PackageManager ();
 
+		public Java.IO.File CacheDir => new Java.IO.File (ActivityThread.DataDir ("cache"));
+
 		public Java.IO.File ExternalCacheDir => new Java.IO.File (ActivityThread.DataDir ("external-cache"));
 
 		public ISharedPreferences GetSharedPreferences (string name, FileCreationMode mode)
