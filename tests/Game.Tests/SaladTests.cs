@@ -178,6 +178,14 @@ namespace Game.Tests
 			Assert.InRange (right, 92, 94);
 			Assert.InRange (top, 5, 6);
 			Assert.InRange (bottom, 8, 10);
+
+			// The game screen's field is drawn at once, inside its box centred on (188, 50); the
+			// font's glyphs are half transparent.
+			app.WaitUntil (() => AssetHelper.Loaded);
+			var addField = typeof (MahjongGame).Assembly.GetType ("Mahjong.GameModel.Extensions").GetMethod ("AddField");
+			Color [] field = Render (app, 240, 70, (batch, white) => addField.Invoke (null, new object [] { batch, "88", 50 }));
+			(left, top, right, bottom) = Drawn (field.Select (c => c.A > 0 ? Color.White : c).ToArray (), 240);
+			Assert.True (left >= 138 && right < 238 && top >= 35 && bottom < 65);
 		}
 
 		[GameFact]

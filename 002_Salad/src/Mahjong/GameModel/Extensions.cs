@@ -11,7 +11,6 @@ namespace Mahjong.GameModel
 		private const int FIELD_WIDTH = 100;
 		private const int FIELD_HEIGHT = 30;
 		private const int FIELD_X = 188;
-		private static List<WrappedTextCall> textCalls = new List<WrappedTextCall>();
 
 		private static Texture2D glass;
 
@@ -30,13 +29,12 @@ namespace Mahjong.GameModel
 		}
 		/// <summary>
 		/// Centres a FIELD_WIDTH by FIELD_HEIGHT box on (FIELD_X, y). For y = 50 that gives the
-		/// rectangle (138, 35, 100, 30). The call is only queued in textCalls; nothing here draws
-		/// or clears it.
+		/// rectangle (138, 35, 100, 30). The text is drawn at once, in the game screen's font.
 		/// </summary>
 		public static void AddField(this SaladSpriteBatch batch, string text, int y)
 		{
 			var rect = new Rectangle(FIELD_X - FIELD_WIDTH / 2, y - FIELD_HEIGHT / 2, FIELD_WIDTH, FIELD_HEIGHT);
-			textCalls.Add(new WrappedTextCall
+			batch.DrawWrappedString(AssetHelper.GetBMFont("fonts/en-US/franklin_gothic_demi_cond_regular49"), new[] { new WrappedTextCall
 			{
 				str = text,
 				rect = rect,
@@ -44,7 +42,7 @@ namespace Mahjong.GameModel
 				vAlign = VerticalAlign.Center,
 				color = Color.White,
 				multiline = false
-			});
+			} });
 		}
 		/// <summary>
 		/// Stretches the 1x1 texture over rect; Color.White keeps its own half-transparent black.
