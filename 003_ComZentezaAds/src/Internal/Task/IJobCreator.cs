@@ -5,10 +5,16 @@ using System;
 namespace Com.Zenteza.Ads.Internal.Task {
 
 	/// <java-name>com/zenteza/ads/internal/task/JobCreator</java-name>
-	[global::Android.Runtime.Register ("com/zenteza/ads/internal/task/JobCreator", DoNotGenerateAcw=true)]
+	/// <summary>
+	/// Maps a string tag to a Job. A tag this creator does not know may yield null.
+	/// </summary>
+	[Register ("com/zenteza/ads/internal/task/JobCreator", "", "Com.Zenteza.Ads.Internal.Task.IJobCreatorInvoker")]
 	public interface IJobCreator : IJavaObject, IDisposable, IJavaPeerable {
 
 		/// <java-name>create</java-name>
+		/// <summary>
+		/// Returns the job interface, so callers can't assume a concrete job type.
+		/// </summary>
 		[global::Android.Runtime.Register ("create", "(Ljava/lang/String;)Lcom/zenteza/ads/internal/task/Job;", "GetCreate_Ljava_lang_String_Handler:Com.Zenteza.Ads.Internal.Task.IJobCreatorInvoker, ZentezaSDK")]
 		global::Com.Zenteza.Ads.Internal.Task.IJob? Create (string? tag);
 

@@ -5,12 +5,19 @@ using System;
 namespace Com.Zenteza.Ads.Internal.Task {
 
 	/// <java-name>com/zenteza/ads/internal/task/ThreadPriorityHelper</java-name>
-	[global::Android.Runtime.Register ("com/zenteza/ads/internal/task/ThreadPriorityHelper", DoNotGenerateAcw=true)]
+	/// <summary>
+	/// Turns JobInfo into an int priority for the Android thread.
+	/// </summary>
+	[Register ("com/zenteza/ads/internal/task/ThreadPriorityHelper", "", "Com.Zenteza.Ads.Internal.Task.IThreadPriorityHelperInvoker")]
 	public interface IThreadPriorityHelper : IJavaObject, IDisposable, IJavaPeerable {
 
 		/// <java-name>makeAndroidThreadPriority</java-name>
-		[global::Android.Runtime.Register ("makeAndroidThreadPriority", "(Lcom/zenteza/ads/internal/task/JobInfo;)I", "GetMakeAndroidThreadPriority_Lcom_zenteza_ads_internal_task_JobInfo_Handler:Com.Zenteza.Ads.Internal.Task.IThreadPriorityHelperInvoker, ZentezaSDK")]
-		int MakeAndroidThreadPriority (global::Com.Zenteza.Ads.Internal.Task.JobInfo jobInfo);
+		/// <summary>
+		/// Returns a JNI int, matching the Java "I" in the signature. Out-of-range values are not
+		/// checked here.
+		/// </summary>
+		[Register ("makeAndroidThreadPriority", "(Lcom/zenteza/ads/internal/task/JobInfo;)I", "GetMakeAndroidThreadPriority_Lcom_zenteza_ads_internal_task_JobInfo_Handler:Com.Zenteza.Ads.Internal.Task.IThreadPriorityHelperInvoker, ZentezaSDK")]
+		int MakeAndroidThreadPriority (global::Com.Zenteza.Ads.Internal.Task.JobInfo? jobInfo);
 
 	}
 
